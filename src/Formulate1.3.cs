@@ -156,7 +156,9 @@ namespace MerlinCE
         private void priceGrid_SelectionChanged(object sender, EventArgs e)
         {
             // The current row is read first. A selected row, when there is one, then overrides it,
-            // and pvitem takes whichever value ends up in tbItem.
+            // and pvitem takes whichever value ends up in tbItem. Mono raises this inside
+            // Rows.Add, before the new row's values are set: that call is skipped.
+            if (priceGrid.CurrentRow == null || priceGrid.CurrentRow.Cells["Item"].Value == null) return;
             tbItem.Text = priceGrid.CurrentRow.Cells["Item"].Value.ToString(); ;
             if (priceGrid.SelectedRows.Count > 0)
             {
@@ -172,12 +174,12 @@ namespace MerlinCE
             // The label form is created before checking for an open instance. When one already
             // exists, the new one is disposed and the existing one is brought to front. The same
             // pattern is used for the other screens below.
-            LblSmall lbl = new LblSmall();
+            DymoLabelsPrint lbl = new DymoLabelsPrint();
             bool bringtofront = false;
             //Check to see if form is already open
             foreach (Form frm in Application.OpenForms)
             {
-                if (frm is LblSmall)
+                if (frm is DymoLabelsPrint)
                 {
                     bringtofront = true;
                     frm.BringToFront();
@@ -689,7 +691,7 @@ namespace MerlinCE
         }
         private void kryptonButton1_Click(object sender, EventArgs e)
         {
-            LblLarge l= new LblLarge();
+            PaperLabelsPrint l= new PaperLabelsPrint();
             l.Show(this);
         }
         private void butWAP_Click(object sender, EventArgs e)

@@ -632,14 +632,14 @@ namespace MerlinCE
 		}
 
 		/// <summary>
-		/// Requires the owner to be a Merlin1 form, since both connection strings are read from it;
+		/// Requires the owner to be a Colours1 form, since both connection strings are read from it;
 		/// a different or missing owner throws before any data loads.
 		/// </summary>
 		private void PriceMaint_Load(object sender, EventArgs e)
 		{
 			this.SetDataGridViewersAppearance(this.dgTinters, 671, 416);
-			this.dbppg = ((Merlin1)base.Owner).dbppg;
-			this.dbcustom = ((Merlin1)base.Owner).dbcustom;
+			this.dbppg = ((Colours1)base.Owner).dbppg;
+			this.dbcustom = ((Colours1)base.Owner).dbcustom;
 			try
 			{
 				// The custom database is loaded first, so if it cannot be opened the grid stays
@@ -751,7 +751,9 @@ namespace MerlinCE
 		private void dgTinters_SelectionChanged(object sender, EventArgs e)
 		{
 			// Reads SelectedRows[0], which assumes a selected row exists; MultiSelect is off, so
-			// at most one row is read.
+			// at most one row is read. Mono raises this inside Rows.Add, before the new row's values
+			// are set: that call is skipped.
+			if (this.dgTinters.SelectedRows.Count == 0 || this.dgTinters.SelectedRows[0].Cells["Price4L"].Value == null) return;
 			int index = this.dgTinters.SelectedRows[0].Index;
 			this.tbTintCode.Text = this.dgTinters.Rows[index].Cells["TintCode"].Value.ToString();
 			this.tbTintDesc.Text = this.dgTinters.Rows[index].Cells["TintDesc"].Value.ToString();

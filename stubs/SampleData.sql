@@ -1,0 +1,85 @@
+-- Sample rows for the CQDB database, standing in for the customer's data (loaded after db/CQDB.sql).
+-- Two products, each with its own tint system: TC0320 (tracing on) and TC0269 (a leaded tinter), which may also use
+-- TC0320's formulas (CrossProd). Weights and factors x10000, prices in hundredths, Size1 in mL.
+
+INSERT INTO Product VALUES
+  (1, 'TC0320', 'Acrylic Gloss Enamel', 6000, 7000, 9000, 0, 0),
+  (2, 'TC0269', 'Heritage Alkyd Enamel', 7000, 11000, 0, 0, 0);
+
+-- Converting1/Flatting1 are the converter and flatting tinters added per gloss level; 0 = none.
+INSERT INTO ProdProp VALUES
+  (1, 'TC0320', 5, 0, 6, 0, 0, 0, 'VOLUME', 'N'),
+  (2, 'TC0269', 15, 0, 16, 0, 0, 0, 'VOLUME', 'N');
+
+INSERT INTO Tinter VALUES
+  (1, 'TC0320-100', 'White', 14000, 4800),
+  (2, 'TC0320-210', 'Yellow Oxide', 16000, 6500),
+  (3, 'TC0320-410', 'Phthalo Blue', 11000, 9800),
+  (4, 'TC0320-420', 'Phthalo Blue Trace', 10500, 5200),
+  (5, 'TC0320-900', 'Gloss Converter', 10000, 3500),
+  (6, 'TC0320-910', 'Flatting Paste', 13000, 3800),
+  (7, 'TC0320-1072', 'Texture Fine', 16000, 4200),
+  (11, 'TC0269-100', 'White', 14500, 5200),
+  (12, 'TC0269-210', 'Yellow Oxide', 16500, 6900),
+  (13, 'TC0269-410', 'Phthalo Blue', 11200, 10400),
+  (14, 'TC0269-610', 'Lead Chrome Yellow', 20000, 12500),
+  (15, 'TC0269-900', 'Gloss Converter', 9500, 3600),
+  (16, 'TC0269-910', 'Flatting Paste', 13200, 4000);
+
+INSERT INTO TintProp VALUES
+  (1, 1.40, 35, 10, 0, 'WHITE', 'HIGH'),
+  (2, 1.60, 30, 5, 0, 'COLOUR', 'HIGH'),
+  (3, 1.10, 40, 0, 0, 'COLOUR', 'LOW'),
+  (4, 1.05, 45, 0, 0, 'COLOUR', 'LOW'),
+  (5, 1.00, 50, 0, 0, 'CLEAR', 'LOW'),
+  (6, 1.30, 25, 40, 0, 'EXTENDER', 'LOW'),
+  (7, 1.60, 10, 80, 0, 'TEXTURE-FINE', 'LOW'),
+  (11, 1.45, 35, 10, 0, 'WHITE', 'HIGH'),
+  (12, 1.65, 30, 5, 0, 'COLOUR', 'HIGH'),
+  (13, 1.12, 40, 0, 0, 'COLOUR', 'LOW'),
+  (14, 2.00, 30, 0, 55, 'COLOUR', 'HIGH'),
+  (15, 0.95, 50, 0, 0, 'CLEAR', 'LOW'),
+  (16, 1.32, 25, 40, 0, 'EXTENDER', 'LOW');
+
+INSERT INTO ProdTintAllow VALUES (1, 1), (1, 2), (1, 3), (1, 4), (1, 5), (1, 6), (1, 7),
+  (2, 11), (2, 12), (2, 13), (2, 14), (2, 15), (2, 16);
+
+-- Per gloss level: converter and flatting as parts of Basepcnt of the tinters' volume.
+INSERT INTO MixRatios VALUES
+  (1, 'G100', 1000, 0, 0, 0, 0, 0, 10000, 0),
+  (1, 'G30', 500, 0, 0, 2500, 0, 0, 10000, 0),
+  (2, 'G100', 800, 0, 0, 0, 0, 0, 10000, 0),
+  (2, 'G50', 400, 0, 0, 1200, 0, 0, 10000, 0);
+
+-- Lead chrome yellow in TC0269 brings its own converter: 10% of its weight.
+INSERT INTO TinterDilution VALUES (2, 14, 'WEIGHT', 10000, 1000, 0, 0, 0);
+
+-- Regular texture: 150 g per litre of the whole formula.
+INSERT INTO TextureRatios VALUES (1, 'REGULAR', 'TOTAL', 1500000);
+
+-- Phthalo blue under 1.1 g in a pack is dispensed as the trace tinter at ten times the weight.
+INSERT INTO TraceTint VALUES (3, 4, 1000, 10000);
+
+-- Crossing to TC0269, TC0320 blue becomes TC0269 blue at 1.25 times, at 0.5 g per litre or more.
+INSERT INTO CrossTint VALUES (2, 3, 13, 12500, 5000, 'g/Litre');
+INSERT INTO CrossProd VALUES (2, 1);
+
+INSERT INTO PriceGrp VALUES
+  (1, 1, 1000, 2450, 'TC0320-T/N1'), (1, 1, 4000, 7990, 'TC0320-T/N4'), (1, 1, 10000, 17900, 'TC0320-T/N10'),
+  (1, 2, 1000, 2690, 'TC0320-T/N1'), (1, 2, 4000, 8790, 'TC0320-T/N4'), (1, 2, 10000, 19900, 'TC0320-T/N10'),
+  (1, 3, 1000, 2990, 'TC0320-T/N1'), (1, 3, 4000, 9890, 'TC0320-T/N4'), (1, 3, 10000, 22900, 'TC0320-T/N10'),
+  (2, 1, 1000, 2890, 'TC0269-L10/N1'), (2, 1, 4000, 9490, 'TC0269-L10/N4'),
+  (2, 2, 1000, 3290, 'TC0269-L10/N1'), (2, 2, 4000, 10990, 'TC0269-L10/N4');
+
+INSERT INTO ColrChart VALUES (1, 'Merlin Heritage Colours');
+INSERT INTO ColrMaster VALUES
+  (1, '2010', 'Sandstone', 1), (2, '3050', 'Harbour Blue', 1), (3, '2015', 'Mist', 1), (4, '4020', 'Chrome Yellow', 1);
+INSERT INTO ProdColr1 VALUES
+  (101, 1, 1, '2021-03-15', ''), (102, 1, 2, '2021-06-02', ''), (103, 1, 3, '2022-01-20', ''),
+  (201, 2, 4, '2020-11-05', '');
+
+INSERT INTO Formula VALUES
+  (101, 1, 11800), (101, 2, 600),
+  (102, 1, 9000), (102, 3, 1500), (102, 2, 100),
+  (103, 1, 13000), (103, 3, 4),
+  (201, 11, 3000), (201, 14, 9000), (201, 12, 500);
