@@ -793,11 +793,9 @@ namespace MerlinCE
 				{
 					// Converts the displayed price back to hundredths, e.g. 45.5 becomes 4550.
 					result2 *= 100f;
-					// int.Parse of the float's text expects a whole-number string; a product such
-					// as 4550.0001 from float rounding does not parse as int and throws.
-					int value = int.Parse(result2.ToString());
-					// Existence is checked against the TintPrice rows loaded at form start, so
-					// rows added by AddTintPrice during this loop are not seen by the check.
+					// Rounded, since float rounding can give a product such as 802.0001.
+					int value = (int)Math.Round(result2);
+					// Existence is checked against the TintPrice rows, refilled after each save.
 					string filterExpression = "TintNo = '" + text + "'";
 					DataRow[] array = this.cQDBDataSet.TintPrice.Select(filterExpression);
 					if (array.Length != 0)
@@ -813,6 +811,7 @@ namespace MerlinCE
 			// The adapter queries above write directly; this Update pushes any pending changes in
 			// the in-memory TintPrice table as well.
 			this.tableAdapterManager.TintPriceTableAdapter.Update(this.cQDBDataSet.TintPrice);
+			this.tintPriceTableAdapter.Fill(this.cQDBDataSet.TintPrice);
 			// The confirmation appears only when there was at least one row to save.
 			if (this.dgTinters.Rows.Count > 0)
 			{

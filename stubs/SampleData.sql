@@ -83,3 +83,7 @@ INSERT INTO Formula VALUES
   (102, 1, 9000), (102, 3, 1500), (102, 2, 100),
   (103, 1, 13000), (103, 3, 4),
   (201, 11, 3000), (201, 14, 9000), (201, 12, 500);
+
+-- issue 8: tinters for price maintenance: 800 has no customer price, 801 has one, 802 has a zero one (see SampleCustom).
+INSERT INTO Tinter VALUES (800, 'TC0320-800', 'Oxide Red', 15000, 5550), (801, 'TC0320-801', 'Oxide Black', 15500, 6000),
+  (802, 'TC0320-802', 'Oxide Brown', 15200, 5800);
