@@ -938,14 +938,15 @@ namespace MerlinCE
 
 		private void LabelsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			// The menu item shares the save path by clicking the button rather than calling the
-			// handler.
-			this.butSave.PerformClick();
+			// The price being typed goes to the grid first, as leaving its box would; the handlers are
+			// called, since clicking a button does nothing while the header group is collapsed.
+			this.tbPrice_Leave(sender, e);
+			this.butSave_Click(sender, e);
 		}
 
 		private void CloseToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			this.butClose.PerformClick();
+			this.butClose_Click(sender, e);
 		}
 
 		/// <summary>

@@ -44,6 +44,9 @@ namespace MerlinCE.Tests
             Work.Call(pm, "tbPrice_Leave", pm, EventArgs.Empty);
         }
 
+        static Button Arrow(PriceMaint pm) => Work.Field<KryptonHeaderGroup>(pm, "PriceHeaderGroupBox").Controls.OfType<KryptonHeader>()
+            .SelectMany(h => h.Controls.OfType<Button>()).Single();
+
         /// <summary>Presses a key in the window: the menu's shortcut keys.</summary>
         static void Press(Form f, Keys key)
         {
@@ -122,25 +125,35 @@ namespace MerlinCE.Tests
             Price(pm, "TC0320-800", "9.50");
             Work.Click(pm, "butSave");
             Price(pm, "TC0320-800", "9.75");
-            Press(pm, Keys.F2);
+            Work.Click(pm, "butSave");
             Assert.Equal(new[] { "975" }, Saved(800));
             Assert.Equal(new[] { "Price Data Saved: Price Data Saved", "Price Data Saved: Price Data Saved" }, Work.Messages);
         }
 
         [Fact]
-        public void HeaderGroupCollapsesAndExpandsAndTheWindowCloses()
+        public void HeaderGroupCollapsesAndExpandsAndTheCloseButtonCloses()
         {
             PriceMaint pm = OpenPrices();
             var group = Work.Field<KryptonHeaderGroup>(pm, "PriceHeaderGroupBox");
-            Button arrow = group.Controls.OfType<KryptonHeader>().SelectMany(h => h.Controls.OfType<Button>()).Single();
-            arrow.PerformClick();
+            Arrow(pm).PerformClick();
             Assert.Equal(50, group.Height);
-            arrow.PerformClick();
+            Arrow(pm).PerformClick();
             Assert.Equal(589, group.Height);
-            Press(pm, Keys.F12);
-            Assert.True(pm.IsDisposed);
-            pm = OpenPrices();
             Work.Click(pm, "butClose");
+            Assert.True(pm.IsDisposed);
+        }
+
+        [Fact]
+        public void F2SavesThePriceBeingTypedAndF12ClosesWithTheHeaderGroupCollapsed()
+        {
+            PriceMaint pm = OpenPrices();
+            Arrow(pm).PerformClick();
+            Work.Select(Grid(pm), "TintCode", "TC0320-801");
+            Work.Field<TextBox>(pm, "tbPrice").Text = "12.34"; // still in the box: not left
+            Press(pm, Keys.F2);
+            Assert.Equal(new[] { "1234" }, Saved(801));
+            Assert.Equal(new[] { "Price Data Saved: Price Data Saved" }, Work.Messages);
+            Press(pm, Keys.F12);
             Assert.True(pm.IsDisposed);
         }
 
