@@ -793,11 +793,9 @@ namespace MerlinCE
 				{
 					// Converts the displayed price back to hundredths, e.g. 45.5 becomes 4550.
 					result2 *= 100f;
-					// int.Parse of the float's text expects a whole-number string; a product such
-					// as 4550.0001 from float rounding does not parse as int and throws.
-					int value = int.Parse(result2.ToString());
-					// Existence is checked against the TintPrice rows loaded at form start, so
-					// rows added by AddTintPrice during this loop are not seen by the check.
+					// Rounded, since float rounding can give a product such as 802.0001.
+					int value = (int)Math.Round(result2);
+					// Existence is checked against the TintPrice rows, refilled after each save.
 					string filterExpression = "TintNo = '" + text + "'";
 					DataRow[] array = this.cQDBDataSet.TintPrice.Select(filterExpression);
 					if (array.Length != 0)
@@ -813,6 +811,7 @@ namespace MerlinCE
 			// The adapter queries above write directly; this Update pushes any pending changes in
 			// the in-memory TintPrice table as well.
 			this.tableAdapterManager.TintPriceTableAdapter.Update(this.cQDBDataSet.TintPrice);
+			this.tintPriceTableAdapter.Fill(this.cQDBDataSet.TintPrice);
 			// The confirmation appears only when there was at least one row to save.
 			if (this.dgTinters.Rows.Count > 0)
 			{
@@ -939,14 +938,15 @@ namespace MerlinCE
 
 		private void LabelsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			// The menu item shares the save path by clicking the button rather than calling the
-			// handler.
-			this.butSave.PerformClick();
+			// The price being typed goes to the grid first, as leaving its box would; the handlers are
+			// called, since clicking a button does nothing while the header group is collapsed.
+			this.tbPrice_Leave(sender, e);
+			this.butSave_Click(sender, e);
 		}
 
 		private void CloseToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			this.butClose.PerformClick();
+			this.butClose_Click(sender, e);
 		}
 
 		/// <summary>
