@@ -1706,7 +1706,7 @@ namespace MerlinCE
         /// <summary>
         /// Switches the whole dialog between the no-printer state and the normal state. With no
         /// printer, the error image replaces the preview and every control is disabled. Otherwise
-        /// the small preview and all controls are turned back on.
+        /// the small preview and all controls are turned back on, the tray for a Twin Turbo only.
         /// </summary>
         private void DetectDymoPrinterChangeControls()
         {
@@ -2033,9 +2033,7 @@ namespace MerlinCE
                 this.label4.Visible = true;
                 this.label7.Visible = true;
                 this.label8.Visible = true;
-                this.lbltinterl3.Visible = true;
                 this.label10.Visible = true;
-                this.lbltinterl5.Visible = true;
                 this.lblDymoCode.Visible = true;
                 this.lblLabelSize.Visible = true;
                 this.lblLabel1TemplateLocation.Visible = true;
@@ -2043,7 +2041,7 @@ namespace MerlinCE
                 cbLabelWriterPrinter.Enabled = true;
                 cbPrintQuality.Enabled = true;
                 cbSelectLabelType.Enabled = true;
-                TrayCmb.Enabled = true;
+                SetupTraySelection();
                 butPrintDymoLabels.Enabled = true;
                 nudNumberOfLabels.Enabled = true;
             }

@@ -2094,9 +2094,8 @@ namespace MerlinCE
             }
             else
             {
-                // The tray is set for the newly chosen printer first, but
-                // DetectDymoPrinterChangeControls then enables the tray unconditionally whenever
-                // any printer is listed.
+                // The tray is set for the newly chosen printer, here and again in
+                // DetectDymoPrinterChangeControls: it is enabled for a Twin Turbo only.
                 SetupTraySelection();
                 this.butPrintDymoLabels.Enabled = true;
                 DetectDymoPrinterChangeControls();
@@ -2418,11 +2417,10 @@ namespace MerlinCE
             {
                 directionsforuse = getDirections;
             }
-            // The directions are split into lines on every ". " and on every comma, so the label
-            // shows one clause per line. A comma inside a number, such as "1,000", is split as
-            // well.
+            // The directions are split into lines on every ". " and on every ", ", so the label
+            // shows one clause per line. A comma inside a number, such as "1,000", is kept.
             directionsforuse = directionsforuse.Replace(". ", "\r\n");
-            directionsforuse = directionsforuse.Replace(",", "\r\n");
+            directionsforuse = directionsforuse.Replace(", ", "\r\n");
 
             if (pvgenid == "")
             {
@@ -2779,7 +2777,7 @@ namespace MerlinCE
                 cbLabelWriterPrinter.Enabled = true;
                 cbPrintQuality.Enabled = true;
                 cbSelectLabelType.Enabled = true;
-                TrayCmb.Enabled = true;
+                SetupTraySelection();
                 butPrintDymoLabels.Enabled = true;
                 nudNumberOfLabels.Enabled = true;
             }

@@ -83,3 +83,14 @@ INSERT INTO Formula VALUES
   (102, 1, 9000), (102, 3, 1500), (102, 2, 100),
   (103, 1, 13000), (103, 3, 4),
   (201, 11, 3000), (201, 14, 9000), (201, 12, 500);
+
+-- issue 6: a third product, TC0600, whose item has an item record and directions but no DRAREBEX generic record.
+INSERT INTO Product VALUES (600, 'TC0600', 'Pool and Deck Paint', 6500, 7500, 0, 0, 0);
+INSERT INTO ProdProp VALUES (600, 'TC0320', 5, 0, 6, 0, 0, 0, 'VOLUME', 'N');
+INSERT INTO ProdTintAllow VALUES (600, 1), (600, 2), (600, 3), (600, 5), (600, 6);
+INSERT INTO MixRatios VALUES (600, 'G100', 1000, 0, 0, 0, 0, 0, 10000, 0);
+INSERT INTO PriceGrp VALUES
+  (600, 1, 1000, 2790, 'TC0600-W/N1'), (600, 1, 4000, 8990, 'TC0600-W/N4'),
+  (600, 2, 1000, 2990, 'TC0600-W/N1'), (600, 2, 4000, 9590, 'TC0600-W/N4');
+INSERT INTO ProdColr1 VALUES (600, 600, 2, '2024-02-12', '');
+INSERT INTO Formula VALUES (600, 1, 9000), (600, 3, 1500);
