@@ -87,3 +87,13 @@ INSERT INTO Formula VALUES
 -- issue 8: tinters for price maintenance: 800 has no customer price, 801 has one, 802 has a zero one (see SampleCustom).
 INSERT INTO Tinter VALUES (800, 'TC0320-800', 'Oxide Red', 15000, 5550), (801, 'TC0320-801', 'Oxide Black', 15500, 6000),
   (802, 'TC0320-802', 'Oxide Brown', 15200, 5800);
+-- issue 6: a third product, TC0600, whose item has an item record and directions but no DRAREBEX generic record.
+INSERT INTO Product VALUES (600, 'TC0600', 'Pool and Deck Paint', 6500, 7500, 0, 0, 0);
+INSERT INTO ProdProp VALUES (600, 'TC0320', 5, 0, 6, 0, 0, 0, 'VOLUME', 'N');
+INSERT INTO ProdTintAllow VALUES (600, 1), (600, 2), (600, 3), (600, 5), (600, 6);
+INSERT INTO MixRatios VALUES (600, 'G100', 1000, 0, 0, 0, 0, 0, 10000, 0);
+INSERT INTO PriceGrp VALUES
+  (600, 1, 1000, 2790, 'TC0600-W/N1'), (600, 1, 4000, 8990, 'TC0600-W/N4'),
+  (600, 2, 1000, 2990, 'TC0600-W/N1'), (600, 2, 4000, 9590, 'TC0600-W/N4');
+INSERT INTO ProdColr1 VALUES (600, 600, 2, '2024-02-12', '');
+INSERT INTO Formula VALUES (600, 1, 9000), (600, 3, 1500);
