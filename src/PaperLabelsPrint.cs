@@ -132,9 +132,7 @@ namespace MerlinCE
             }
             catch (Exception ex)
             {
-                // This catch wraps the Gloss parameter, but its message text still says "Shade
-                // Number".
-                MsgBox.Show("Error Setting Shade Number on Label Occured, Error Code: " + ex, "General Error Setting Shade Number on Label", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MsgBox.Show("Error Setting Gloss on Label Occured, Error Code: " + ex, "General Error Setting Gloss on Label", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             //Get the Product Number

@@ -83,3 +83,8 @@ INSERT INTO Formula VALUES
   (102, 1, 9000), (102, 3, 1500), (102, 2, 100),
   (103, 1, 13000), (103, 3, 4),
   (201, 11, 3000), (201, 14, 9000), (201, 12, 500);
+
+-- issue 7: a TC0269 colour with a little lead chrome yellow: its lead class (LOW-LEAD) has no generic record.
+INSERT INTO ColrMaster VALUES (700, '4710', 'Primrose', 1);
+INSERT INTO ProdColr1 VALUES (701, 2, 700, '2023-04-12', '');
+INSERT INTO Formula VALUES (701, 11, 9000), (701, 14, 1000);
