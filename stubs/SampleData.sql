@@ -97,3 +97,7 @@ INSERT INTO PriceGrp VALUES
   (600, 2, 1000, 2990, 'TC0600-W/N1'), (600, 2, 4000, 9590, 'TC0600-W/N4');
 INSERT INTO ProdColr1 VALUES (600, 600, 2, '2024-02-12', '');
 INSERT INTO Formula VALUES (600, 1, 9000), (600, 3, 1500);
+-- issue 7: a TC0269 colour with a little lead chrome yellow: its lead class (LOW-LEAD) has no generic record.
+INSERT INTO ColrMaster VALUES (700, '4710', 'Primrose', 1);
+INSERT INTO ProdColr1 VALUES (701, 2, 700, '2023-04-12', '');
+INSERT INTO Formula VALUES (701, 11, 9000), (701, 14, 1000);
