@@ -83,3 +83,20 @@ INSERT INTO Formula VALUES
   (102, 1, 9000), (102, 3, 1500), (102, 2, 100),
   (103, 1, 13000), (103, 3, 4),
   (201, 11, 3000), (201, 14, 9000), (201, 12, 500);
+-- issue 5: a coarse texture for TC0320; yellow crossed to TC0269 at 1.1 times from 2 g per litre; colours with
+-- yellow under that limit beside blue (crossed to TC0269), a texture tinter, a reduced trace tinter, a manual formula.
+INSERT INTO Tinter VALUES (500, 'TC0320-1084', 'Texture Coarse', 17000, 4400);
+INSERT INTO TintProp VALUES (500, 1.70, 10, 85, 0, 'TEXTURE-COARSE', 'LOW');
+INSERT INTO ProdTintAllow VALUES (1, 500);
+INSERT INTO TextureRatios VALUES (1, 'COARSE', 'TINTER', 2500000);
+INSERT INTO CrossTint VALUES (2, 2, 12, 11000, 20000, 'g/Litre');
+INSERT INTO ColrMaster VALUES
+  (500, '5010', 'Pale Sage', 1), (501, '6020', 'Stucco', 1), (502, '7030', 'Dusk', 1), (503, '8040', 'Old Gold', 1);
+INSERT INTO ProdColr1 VALUES
+  (500, 1, 500, '2023-02-10', ''), (501, 1, 501, '2023-05-22', ''), (502, 1, 502, '2023-08-01', ''),
+  (503, 1, 503, '2023-09-14', 'M');
+INSERT INTO Formula VALUES
+  (500, 1, 12000), (500, 3, 100), (500, 2, 10),
+  (501, 1, 12000), (501, 2, 300), (501, 7, 500),
+  (502, 1, 10000), (502, 4, 300), (502, 2, 200),
+  (503, 1, 9000), (503, 2, 2500), (503, 5, 1200);
