@@ -951,7 +951,7 @@ namespace MerlinCE
                     }
                 }
 
-                group_price = priceGrid.Rows[1].Cells["grpPrice"].Value.ToString();
+                group_price = priceGrid.SelectedRows.Count > 0 ? priceGrid.SelectedRows[0].Cells["grpPrice"].Value.ToString() : null;
             }
             catch
             {
@@ -1222,7 +1222,7 @@ namespace MerlinCE
                     }
                 }
 
-                group_price = priceGrid.Rows[1].Cells["grpPrice"].Value.ToString();
+                group_price = priceGrid.SelectedRows.Count > 0 ? priceGrid.SelectedRows[0].Cells["grpPrice"].Value.ToString() : null;
             }
             catch
             {

@@ -106,6 +106,7 @@ namespace MerlinCE
             float.TryParse(tbSize.Text, out fmlsize);
             if (this.fmlsize < 0) { this.tbSize.Text = "1.0";}
             this.fmlgloss = this.cbGloss.Text;            
+            if (fmlgloss == "AF*" && (cbTexture.Text == "Regular" || cbTexture.Text == "Coarse")) { fmlgloss = "G100"; }
             GlossCalc();
             FormulaShow();
 
@@ -148,8 +149,8 @@ namespace MerlinCE
             {
                 // Writing tbSize.Text raises tbSize_TextChanged, which recalculates and redraws
                 // the formula for the clicked size.
-                tbSize.Text = priceGrid.CurrentRow.Cells["grpSize"].Value.ToString();
                 group_price = priceGrid.CurrentRow.Cells["grpPrice"].Value.ToString();
+                tbSize.Text = priceGrid.CurrentRow.Cells["grpSize"].Value.ToString();
             }
             
         }

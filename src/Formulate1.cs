@@ -534,12 +534,12 @@ namespace MerlinCE
 
             for (int i = 0; i < n; i++)
             {
-                // A -1 entry in swapsuppress ends the whole cross-tint search, not just this row,
-                // so later tcSwap rows are never tried. swapsuppress is indexed in step with
-                // tcSwap rows and must have at least as many entries.
+                // A -1 entry in swapsuppress skips just this row; later tcSwap rows are still
+                // tried. swapsuppress is indexed in step with tcSwap rows and must have at least
+                // as many entries.
                 if (swapsuppress[i] == -1)
                 {
-                    return;
+                    continue;
                 }
                 if (tcSwap.Rows[i]["prod"].ToString() == prod && tcSwap.Rows[i]["fromtint"].ToString() == tinter)
                 {
@@ -779,13 +779,12 @@ namespace MerlinCE
                 }
 
                 // With a texture chosen, texture components already in the stored formula are
-                // dropped, so TexCalc adds the texture only once. texture_fine and texture_coarse
-                // hold tinter codes but are compared to xtintno here.
+                // dropped, so TexCalc adds the texture only once.
                 if (cbTexture.Text != "None")
                 {
                     if (xtintcode == "1072" || xtintcode == "1084" ||
                         xtintcode == "CA1072" || xtintcode == "PN1084" ||
-                        xtintno == texture_fine || xtintno == texture_coarse)
+                        xtintcode == texture_fine || xtintcode == texture_coarse)
                     {
                         xtintcode = null;
                     }
