@@ -374,9 +374,7 @@ namespace MerlinCE
                 string FilePath = null;
 
                 FilePath = @"c:\Merlin\" + tbProd.Text + "-" + tbColr.Text + "-report.html";
-                // The file is opened in append mode, so text is added to any file of the same name
-                // that already exists at this path.
-                StreamWriter WriteHTML = new StreamWriter(FilePath, true, System.Text.Encoding.UTF8);
+                StreamWriter WriteHTML = new StreamWriter(FilePath, false, System.Text.Encoding.UTF8);
                 WriteHTML.Write(htmlPrintableReport(priceGrid, formulaGrid).ToString());
                 WriteHTML.Close();
 
@@ -458,7 +456,7 @@ namespace MerlinCE
             if (cbTexture.Text == null || cbTexture.Text == "") { sb.AppendLine(ListItemOpen + "<b>Texture Additive: </b>Not Applicable" + cEnd); }
             else { sb.AppendLine(ListItemOpen + "<b>Texture Additive: </b>" + cbTexture.Text + cEnd); }
             sb.AppendLine(ListItemOpen + "<b>Oracle Price Group: </b>" + tbItem.Text + cEnd);
-            if (tbFromProd.Text == null || tbFromProd.Text == "") { sb.AppendLine(ListItemOpen + "<b>Crossed Over From: </b>Not Applicable"); }
+            if (tbFromProd.Text == null || tbFromProd.Text == "") { sb.AppendLine(ListItemOpen + "<b>Crossed Over From: </b>Not Applicable" + cEnd); }
             else { sb.AppendLine(ListItemOpen + "<b>Crossed Over From: </b>" + tbFromProd.Text + cEnd); }
             if (tbLead.Text == null || tbLead.Text == "") { sb.AppendLine(ListItemOpen + "<b>Lead Content % (w/w): </b>None" + cEnd); }
             else { sb.AppendLine(ListItemOpen + "<b>Lead Content % (w/w): </b>" + tbLead.Text + cEnd); }
@@ -700,7 +698,9 @@ namespace MerlinCE
             // the default viewer.
             string path = @"c:\temp\WAP_Diagram.png";
             ExtractResource("MerlinCE.WAP_Diagram.png", path);
-            System.Diagnostics.Process.Start(path);
+            // Mono's shell-execute opens no viewer on Linux: there GLib's gio opens it with the default viewer.
+            if (Environment.OSVersion.Platform == PlatformID.Unix) System.Diagnostics.Process.Start("gio", "open '" + Path.GetFullPath(path) + "'");
+            else System.Diagnostics.Process.Start(path);
         }
         private void ExtractResource(string resource, string path)
         {
