@@ -574,7 +574,9 @@ namespace MerlinCE
             string filename = @"c:\temp\Jenkins_Label_Sheets_Information.pdf";
             ExtractResource("MerlinCE.Jenkins_Label_Sheets_Information.pdf", filename);
 
-            System.Diagnostics.Process.Start(filename);
+            // Mono's shell-execute opens no viewer on Linux: there GLib's gio opens it with the default viewer.
+            if (Environment.OSVersion.Platform == PlatformID.Unix) System.Diagnostics.Process.Start("gio", "open '" + Path.GetFullPath(filename) + "'");
+            else System.Diagnostics.Process.Start(filename);
         }
 
         /// <summary>

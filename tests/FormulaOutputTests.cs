@@ -69,20 +69,13 @@ namespace MerlinCE.Tests
         [Fact]
         public void WapDiagramIsExtractedAndOpenedWithTheDefaultViewer()
         {
-            // The machine's default image viewer, as GLib finds it: here one that copies what it is given.
-            string apps = Directory.CreateDirectory(Path.Combine(Work.Dir, "share/applications")).FullName, viewed = Path.Combine(Work.Dir, "viewed.png");
-            File.WriteAllText(Path.Combine(apps, "defaults.list"), "[Default Applications]\nimage/png=test-viewer.desktop\n");
-            File.WriteAllText(Path.Combine(apps, "test-viewer.desktop"), $"[Desktop Entry]\nType=Application\nName=Viewer\nExec=cp %f {viewed}\n");
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.GetDirectoryName(apps));
+            string viewed = Work.Viewer("image/png");
             Formulate1 f = Work.Open(Work.Main(), "TC0320", "2010");
             Work.Field<TabControl>(f, "tabControl1").SelectedIndex = 1;
             Work.Click(f, "butWAP");
 
-            var resource = new MemoryStream();
-            typeof(Formulate1).Assembly.GetManifestResourceStream("MerlinCE.WAP_Diagram.png").CopyTo(resource);
-            Assert.Equal(resource.ToArray(), File.ReadAllBytes(Path.Combine(Work.Dir, @"c:\temp\WAP_Diagram.png")));
-            for (int i = 0; i < 100 && !File.Exists(viewed); i++) Thread.Sleep(100);
-            Assert.Equal(resource.ToArray(), File.ReadAllBytes(viewed));
+            Work.AssertCopyOfResource("MerlinCE.WAP_Diagram.png", Path.Combine(Work.Dir, @"c:\temp\WAP_Diagram.png"));
+            Work.AssertCopyOfResource("MerlinCE.WAP_Diagram.png", viewed);
             Assert.Empty(Work.Messages);
         }
     }

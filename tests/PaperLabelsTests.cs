@@ -119,19 +119,15 @@ namespace MerlinCE.Tests
         }
 
         [Fact]
-        public void LabelSheetInformationExtractsThePdf()
+        public void LabelSheetInformationExtractsThePdfAndOpensIt()
         {
             PaperLabelsPrint p = Labels("TC0320", "2010", "TC0320-T/N4");
-            // Mono 6.8 does not hand a non-executable file to xdg-open: Process.Start throws once the PDF is written.
+            string viewed = Work.Viewer("application/pdf");
             Controls(p);
-            Exception e = Record.Exception(() => Work.Click(p, "butJenkinsInfo"));
-            Assert.True(e == null || e is System.ComponentModel.Win32Exception, e?.ToString());
-            using (var s = typeof(PaperLabelsPrint).Assembly.GetManifestResourceStream("MerlinCE.Jenkins_Label_Sheets_Information.pdf"))
-            using (var m = new MemoryStream())
-            {
-                s.CopyTo(m);
-                Assert.Equal(m.ToArray(), File.ReadAllBytes(@"c:\temp\Jenkins_Label_Sheets_Information.pdf"));
-            }
+            Work.Click(p, "butJenkinsInfo");
+            Work.AssertCopyOfResource("MerlinCE.Jenkins_Label_Sheets_Information.pdf", @"c:\temp\Jenkins_Label_Sheets_Information.pdf");
+            Work.AssertCopyOfResource("MerlinCE.Jenkins_Label_Sheets_Information.pdf", viewed);
+            Assert.Empty(Work.Messages);
         }
 
         [Fact]

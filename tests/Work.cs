@@ -57,6 +57,28 @@ namespace MerlinCE.Tests
             }
         }
 
+        /// <summary>
+        /// Makes the machine's default viewer of a file type, as GLib finds it, one that copies the file it is given;
+        /// gives the copy's path.
+        /// </summary>
+        public static string Viewer(string mime)
+        {
+            string apps = Directory.CreateDirectory(Path.Combine(Dir, "share/applications")).FullName, viewed = Path.Combine(Dir, "viewed");
+            File.WriteAllText(Path.Combine(apps, "defaults.list"), $"[Default Applications]\n{mime}=test-viewer.desktop\n");
+            File.WriteAllText(Path.Combine(apps, "test-viewer.desktop"), $"[Desktop Entry]\nType=Application\nName=Viewer\nExec=cp %f {viewed}\n");
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.GetDirectoryName(apps));
+            return viewed;
+        }
+
+        /// <summary>The bytes of an embedded resource, and of the file it should have been copied to (waited for).</summary>
+        public static void AssertCopyOfResource(string resource, string file)
+        {
+            var m = new MemoryStream();
+            typeof(Formulate1).Assembly.GetManifestResourceStream(resource).CopyTo(m);
+            for (int i = 0; i < 100 && !File.Exists(file); i++) System.Threading.Thread.Sleep(100);
+            Assert.Equal(m.ToArray(), File.ReadAllBytes(file));
+        }
+
         public static T Field<T>(object o, string name)
         {
             for (Type t = o.GetType(); t != null; t = t.BaseType)
