@@ -15,9 +15,7 @@ namespace MerlinCE.Tests
         static T Window<T>(string prod, string colr, string item, string button) where T : Form
         {
             Formulate1 f = Work.Open(Work.Main(), prod, colr);
-            DataGridView grid = Work.Field<DataGridView>(f, "priceGrid");
-            Work.Select(grid, "Item", item);
-            Work.Call(f, "priceGrid_CellClick", grid, new DataGridViewCellEventArgs(0, grid.CurrentCell.RowIndex));
+            Work.ClickPack(f, item);
             Work.Field<TabControl>(f, "tabControl1").SelectedIndex = 1;
             Work.Click(f, button);
             return f.OwnedForms.OfType<T>().Single();

@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using Xunit;
@@ -28,15 +27,6 @@ namespace MerlinCE.Tests
         static float Grams(Formulate1 f, string tinter) => float.Parse(Lines(f).Single(l => l.StartsWith(tinter + " |")).Split('|')[2]);
 
         static string[] Column(string[] rows, int i) => rows.Select(r => r.Split('|')[i].Trim()).ToArray();
-
-        // A click on a pack row as the grid raises it: the row becomes current, then CellClick.
-        static void ClickPack(Formulate1 f, int row)
-        {
-            var grid = Work.Field<DataGridView>(f, "priceGrid");
-            grid.CurrentCell = grid.Rows[row].Cells[0];
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
-            Application.DoEvents();
-        }
 
         [Fact]
         public void ANativeColourShowsItsLinesPacksPriceGroupAndLead()
@@ -145,14 +135,14 @@ namespace MerlinCE.Tests
         }
 
         [Theory]
-        [InlineData(1, "4.00", "TC0320-T/N4", "79.90")]
-        [InlineData(2, "10.00", "TC0320-T/N10", "179.00")]
-        public void APackRowSetsSizeItemAndGroupPrice(int row, string size, string item, string price)
+        [InlineData("4.00", "TC0320-T/N4", "79.90")]
+        [InlineData("10.00", "TC0320-T/N10", "179.00")]
+        public void APackRowSetsSizeItemAndGroupPrice(string size, string item, string price)
         {
             Formulate1 f = Open("TC0320", "2010");
             Assert.Equal("24.50", f.group_price);
             float white = Grams(f, "TC0320-100");
-            ClickPack(f, row);
+            Work.ClickPack(f, item);
             Assert.Equal(size, f.tbSize.Text);
             Assert.Equal(item, f.tbItem.Text);
             Assert.Equal(item, f.pvitem);

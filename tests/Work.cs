@@ -117,6 +117,16 @@ namespace MerlinCE.Tests
             Application.DoEvents();
         }
 
+        /// <summary>A click on the pack's row in the formula's price grid, as the grid raises it: the row becomes current, then CellClick.</summary>
+        public static void ClickPack(Formulate1 f, string item)
+        {
+            DataGridView grid = Field<DataGridView>(f, "priceGrid");
+            Select(grid, "Item", item);
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, grid.CurrentCell.RowIndex) });
+            Application.DoEvents();
+        }
+
         /// <summary>Chooses the product and colour in the main window and opens the colour's formula.</summary>
         public static Formulate1 Open(Colours1 main, string prod, string colr)
         {
