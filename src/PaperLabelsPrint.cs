@@ -142,7 +142,7 @@ namespace MerlinCE
             string noItemsProduct = pvproductArray[0];
             tbProd.Text = noItemsProduct;
 
-            tbProdNo.Text = ((Formulate1)this.Owner).tbProd.Text;
+            tbProdNo.Text = ((Formulate1)this.Owner).pvprodno;
 
             //Get the Generic Unique ID
             string getgenericId = DRAREBEXLabelInfo.GetGenericID(pvitem, pvcolrcode, pvlead, cQDBDataSet);

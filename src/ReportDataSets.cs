@@ -125,12 +125,12 @@ namespace MerlinCE.CQDBProdInfoTableAdapters
         public ProdInfoDSTableAdapter() : base(Properties.Settings.Default.CQDBConnectionString) { }
 
         /// <summary>
-        /// The pack (PriceGrp row, the same in every price group) of product Prod with item ItemID.
+        /// The pack (PriceGrp row, the same in every price group) of product number ProdNo with item ItemID.
         /// </summary>
-        public virtual int Fill(CQDBProdInfo.ProdInfoDSDataTable dataTable, string Prod, string ItemID)
+        public virtual int Fill(CQDBProdInfo.ProdInfoDSDataTable dataTable, string ProdNo, string ItemID)
         {
             return FillBy(dataTable, "SELECT DISTINCT p.Prod, p.ProdName, g.ItemID, g.Size1 FROM Product p JOIN PriceGrp g ON g.ProdNo = p.ProdNo"
-                + " WHERE p.Prod = @Prod AND g.ItemID = @ItemID", "@Prod", Prod, "@ItemID", ItemID);
+                + " WHERE p.ProdNo = @ProdNo AND g.ItemID = @ItemID", "@ProdNo", ProdNo, "@ItemID", ItemID);
         }
     }
 }

@@ -41,9 +41,9 @@ namespace MerlinCE.Tests
         {
             var table = new CQDBProdInfo.ProdInfoDSDataTable();
             var adapter = new CQDBProdInfoTableAdapters.ProdInfoDSTableAdapter();
-            Assert.Equal(1, adapter.Fill(table, "TC0320", "TC0320-T/N4"));
+            Assert.Equal(1, adapter.Fill(table, "1", "TC0320-T/N4"));
             Assert.Equal("Acrylic Gloss Enamel", table.Rows[0]["ProdName"]);
-            Assert.Equal(0, adapter.Fill(table, "TC0320' OR '1'='1", "TC0320-T/N4"));
+            Assert.Equal(0, adapter.Fill(table, "1' OR '1'='1", "TC0320-T/N4"));
         }
     }
 }

@@ -63,6 +63,7 @@ namespace MerlinCE.Tests
             Assert.Contains("generic_code: 0269A-HI-LEAD; gps_sigword: DANGER;", page);
             Assert.Contains("tdg_unno: 1263; tdg_shipname: PAINT; tdg_hazchem: 3Y; tdg_packgrp: III", page);
             Assert.Contains("ProdCode: TC0269; GenDesc: Solvent-borne alkyd gloss enamel;", page);
+            Assert.Equal("2", Text(p, "tbProdNo"));   // the product-information fill takes the product number
             Assert.Contains("Prod: TC0269; ProdName: Heritage Alkyd Enamel; ItemID: TC0269-L10/N4", page);
             Assert.Contains("Name_Code: Chrome Yellow 4020", page);
             Assert.Contains("ItemID: TC0269-L10/N4; ItemDesc: Heritage Alkyd Enamel Tint Base 4L; drarebex_shelf_life: 365", page);
