@@ -24,8 +24,6 @@ namespace MerlinCE.Tests
         static DymoLabelsPrint Labels(string prod, string colr, string item) =>
             Window<DymoLabelsPrint>(prod, colr, item, "butPrintDymoLabels");
 
-        static string Text(Form d, string label) => Work.Field<Control>(d, label).Text;
-
         static void Choose(Form d, string combo, int index)
         {
             Work.Field<ComboBox>(d, combo).SelectedIndex = index;
@@ -50,7 +48,7 @@ namespace MerlinCE.Tests
                 "Hazards=Flammable liquid and vapour. May damage fertility or the unborn child. Causes damage to organs through prolonged exposure.",
                 "Contains=CONTAINS (%w/w): Lead chromate 30-40, Hydrocarbon solvent 20-30",
             };
-            Assert.Equal(expected, expected.Select(e => e.Split('=')[0] + "=" + Text(d, "lblSmall" + e.Split('=')[0])));
+            Assert.Equal(expected, expected.Select(e => e.Split('=')[0] + "=" + Work.Text(d, "lblSmall" + e.Split('=')[0])));
             Assert.True(Work.Field<Control>(d, "lblSmallShadeNo").Visible);
             Assert.Empty(Work.Messages);
         }
@@ -65,7 +63,7 @@ namespace MerlinCE.Tests
                 Assert.Equal(type == 1, Work.Field<PictureBox>(d, "pbLabelLarge2Preview").Visible);
                 Assert.Equal(type == 0, Work.Field<PictureBox>(d, "pbLabelSmall2Preview").Visible);
                 Assert.Equal(type == 1, Work.Field<Control>(d, "lblLargeShadeNo").Visible);
-                Assert.Equal(type == 1 ? "Shipping Label 30256" : "Address Label 99012", Text(d, "lblDymoCode"));
+                Assert.Equal(type == 1 ? "Shipping Label 30256" : "Address Label 99012", Work.Text(d, "lblDymoCode"));
             }
             Assert.Empty(Work.Messages);
         }
@@ -97,7 +95,7 @@ namespace MerlinCE.Tests
             var d = Window<DymoLabelsFormulaPrint>("TC0269", "4020", "TC0269-L10/N4", "butPrintFormulaLabels");
             string[] rows = Work.Rows(Work.Field<DataGridView>(d.Owner, "formulaGrid"));
             Assert.Equal(4, rows.Length);
-            Assert.Equal(string.Join(" ", rows[1].Split(new[] { " | " }, 0).Take(2)), Text(d, "lbltinters2"));
+            Assert.Equal(string.Join(" ", rows[1].Split(new[] { " | " }, 0).Take(2)), Work.Text(d, "lbltinters2"));
             Assert.False(Work.Field<Control>(d, "lbltinterl3").Visible || Work.Field<Control>(d, "lbltinterl5").Visible);
             Work.Click(d, "butPrintDymoLabels");
             string text = Printed("NZ_FORMULA_SMALL_99012").Replace("\r", "");
@@ -118,9 +116,9 @@ namespace MerlinCE.Tests
             Assert.Equal(new[] { "Warning Finidng Generic Item: WARNING: DRAREBEX 'generic' Formula not Found - Label for this product will not be Legally Compliant" },
                 Work.Messages);
             Assert.True(d.Visible);
-            Assert.Equal("", Text(d, "lblSmallMSDS"));
-            Assert.Equal(UseBy(1095), Text(d, "lblSmallUseByDate"));
-            Assert.Equal("Apply two coats\r\n1,000 mL to every 8 square metres\r\nAllow 7 days before filling the pool.", Text(d, "lblSmallDirections"));
+            Assert.Equal("", Work.Text(d, "lblSmallMSDS"));
+            Assert.Equal(UseBy(1095), Work.Text(d, "lblSmallUseByDate"));
+            Assert.Equal("Apply two coats\r\n1,000 mL to every 8 square metres\r\nAllow 7 days before filling the pool.", Work.Text(d, "lblSmallDirections"));
         }
 
         [Fact]

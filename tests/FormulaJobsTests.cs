@@ -200,7 +200,7 @@ namespace MerlinCE.Tests
             {
                 var group = Work.Field<KryptonHeaderGroup>(f, g);
                 tabs.SelectedTab = (TabPage)group.Parent;
-                Button arrow = group.Controls.OfType<KryptonHeader>().SelectMany(h => h.Controls.OfType<Button>()).Single();
+                Button arrow = Work.Arrow(group);
                 arrow.PerformClick();
                 Assert.Equal(46, group.Height);
                 arrow.PerformClick();

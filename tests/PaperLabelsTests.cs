@@ -45,8 +45,6 @@ namespace MerlinCE.Tests
             Application.DoEvents();
         }
 
-        static string Text(Control form, string box) => Work.Field<Control>(form, box).Text;
-
         [Fact]
         public void LabelsShowTheFormulaAndFillTheReports()
         {
@@ -55,15 +53,15 @@ namespace MerlinCE.Tests
             foreach (var (mine, theirs) in new[] { ("tbProdName", "tbProdName"), ("tbColrName", "tbColrName"), ("tbColourChart", "tbColrChart"),
                 ("tbGloss", "cbGloss"), ("tbPricegrp", "tbPricegrp"), ("tbLead", "tbLead"), ("tbItem", "tbItem"), ("tbTexture", "cbTexture"),
                 ("tbTrace", "cbTrace"), ("tbCalcPrice", "tbCalcPrice"), ("tbColr", "tbColr") })
-                Assert.Equal(Text(f, theirs), Text(p, mine));
-            Assert.Equal("TC0269-L10/N4", Text(p, "tbItem"));
-            Assert.Equal("0269A-HI-LEAD", Text(p, "tbGenericCode"));
+                Assert.Equal(Work.Text(f, theirs), Work.Text(p, mine));
+            Assert.Equal("TC0269-L10/N4", Work.Text(p, "tbItem"));
+            Assert.Equal("0269A-HI-LEAD", Work.Text(p, "tbGenericCode"));
             string page = Page(p, JL4);
             Assert.Contains("ShadeNo: 4020L\r\nGloss: G100", page.Replace(Environment.NewLine, "\r\n"));
             Assert.Contains("generic_code: 0269A-HI-LEAD; gps_sigword: DANGER;", page);
             Assert.Contains("tdg_unno: 1263; tdg_shipname: PAINT; tdg_hazchem: 3Y; tdg_packgrp: III", page);
             Assert.Contains("ProdCode: TC0269; GenDesc: Solvent-borne alkyd gloss enamel;", page);
-            Assert.Equal("2", Text(p, "tbProdNo"));   // the product-information fill takes the product number
+            Assert.Equal("2", Work.Text(p, "tbProdNo"));   // the product-information fill takes the product number
             Assert.Contains("Prod: TC0269; ProdName: Heritage Alkyd Enamel; ItemID: TC0269-L10/N4", page);
             Assert.Contains("Name_Code: Chrome Yellow 4020", page);
             Assert.Contains("ItemID: TC0269-L10/N4; ItemDesc: Heritage Alkyd Enamel Tint Base 4L; drarebex_shelf_life: 365", page);
@@ -114,7 +112,7 @@ namespace MerlinCE.Tests
             Work.Click(p, "butPrintDymoLabels");
             Assert.Equal(new[] { "Print Labels: Are you sure you want to Print Labels", "Print Labels: Are you sure you want to Print Labels" }, Work.Messages);
             string printed = File.ReadAllText(Path.Combine(Work.Printed, "JENKINS_JL6_LABELS-1.txt")).Replace(Environment.NewLine, "\r\n");
-            Assert.StartsWith("Printer: " + Text(p, "cbInstalledPrinters") + "\r\nLandscape: True\r\nColor: True\r\nCopies: 3\r\nJENKINS_JL6_LABELS\r\nShadeNo: 2010\r\n", printed);
+            Assert.StartsWith("Printer: " + Work.Text(p, "cbInstalledPrinters") + "\r\nLandscape: True\r\nColor: True\r\nCopies: 3\r\nJENKINS_JL6_LABELS\r\nShadeNo: 2010\r\n", printed);
             Assert.Contains("ItemID: TC0320-T/N10; ItemDesc: Acrylic Gloss Enamel Tint Base 10L; drarebex_shelf_life: 730", printed);
             Assert.Single(Directory.GetFiles(Work.Printed));
         }
@@ -138,7 +136,7 @@ namespace MerlinCE.Tests
             PaperLabelsPrint p = Labels("TC0269", "4710", "TC0269-L10/N1");
             Assert.Equal(new[] { "Warning Finidng Generic Item: WARNING: Ridgeway 'generic' Formula not Found - Label for this product will not be Legally Compliant" }, Work.Messages);
             Assert.True(p.Visible);
-            Assert.Equal("", Text(p, "tbGenericCode"));
+            Assert.Equal("", Work.Text(p, "tbGenericCode"));
             string page = Page(p, JL4);
             Assert.Contains("ShadeNo: 4710L", page);
             Assert.Contains("Name_Code: Primrose 4710", page);

@@ -33,8 +33,6 @@ namespace MerlinCE.Tests
         static string[] Row(PriceMaint pm, string code) =>
             Work.Rows(Grid(pm)).Select(r => r.Split(new[] { " | " }, StringSplitOptions.None)).Single(c => c[1] == code);
 
-        static string Text(PriceMaint pm, string box) => Work.Field<TextBox>(pm, box).Text;
-
         /// <summary>Clicks the tinter's row, types a price over the shown one and leaves the box.</summary>
         static void Price(PriceMaint pm, string code, string price)
         {
@@ -44,8 +42,7 @@ namespace MerlinCE.Tests
             Work.Call(pm, "tbPrice_Leave", pm, EventArgs.Empty);
         }
 
-        static Button Arrow(PriceMaint pm) => Work.Field<KryptonHeaderGroup>(pm, "PriceHeaderGroupBox").Controls.OfType<KryptonHeader>()
-            .SelectMany(h => h.Controls.OfType<Button>()).Single();
+        static Button Arrow(PriceMaint pm) => Work.Arrow(Work.Field<KryptonHeaderGroup>(pm, "PriceHeaderGroupBox"));
 
         /// <summary>Presses a key in the window: the menu's shortcut keys.</summary>
         static void Press(Form f, Keys key)
@@ -93,10 +90,10 @@ namespace MerlinCE.Tests
         {
             PriceMaint pm = OpenPrices();
             Work.Select(Grid(pm), "TintCode", "TC0320-801");
-            Assert.Equal(new[] { "TC0320-801", "Oxide Black", "57.25" }, new[] { Text(pm, "tbTintCode"), Text(pm, "tbTintDesc"), Text(pm, "tbPrice") });
+            Assert.Equal(new[] { "TC0320-801", "Oxide Black", "57.25" }, new[] { Work.Text(pm, "tbTintCode"), Work.Text(pm, "tbTintDesc"), Work.Text(pm, "tbPrice") });
             Work.Field<ComboBox>(pm, "cbTinterSelect").Text = "TC0320-800";
             Application.DoEvents();
-            Assert.Equal(new[] { "TC0320-800", "Oxide Red", "55.50" }, new[] { Text(pm, "tbTintCode"), Text(pm, "tbTintDesc"), Text(pm, "tbPrice") });
+            Assert.Equal(new[] { "TC0320-800", "Oxide Red", "55.50" }, new[] { Work.Text(pm, "tbTintCode"), Work.Text(pm, "tbTintDesc"), Work.Text(pm, "tbPrice") });
             Assert.Equal("TC0320-800", Grid(pm).SelectedRows[0].Cells["TintCode"].Value);
         }
 

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using ComponentFactory.Krypton.Toolkit;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -135,6 +136,13 @@ namespace MerlinCE.Tests
             Click(main, "butFormulate");
             return main.OwnedForms.OfType<Formulate1>().Last();
         }
+
+        /// <summary>The text of a form's control.</summary>
+        public static string Text(object form, string control) => Field<Control>(form, control).Text;
+
+        /// <summary>The arrow button in a header group's header, which collapses and expands it.</summary>
+        public static Button Arrow(KryptonHeaderGroup group) =>
+            group.Controls.OfType<KryptonHeader>().SelectMany(h => h.Controls.OfType<Button>()).Single();
 
         /// <summary>The cells of a grid, a row per line, cells joined by " | ".</summary>
         public static string[] Rows(DataGridView grid) =>
