@@ -19,9 +19,9 @@ namespace MerlinCE
 
         private string largelabel1_filename;
 
-        private Stream smalllabel1image;
+        private Bitmap smalllabel1image;
 
-        private Stream largelabel1image;
+        private Bitmap largelabel1image;
 
         public string dbstring;
         public string dbppg;
@@ -100,12 +100,13 @@ namespace MerlinCE
 
         /// <summary>
         /// The names must match the embedded resource names exactly. GetManifestResourceStream
-        /// gives null for an unknown name, and new Bitmap(null) in SetLabelType then throws.
+        /// gives null for an unknown name, and new Bitmap(null) then throws. Each picture is
+        /// decoded once here; SetLabelType shows the same bitmap at every switch.
         /// </summary>
         private void DefineLabelImages()
         {
-            smalllabel1image = _assembly.GetManifestResourceStream("MerlinCE.DymoFormulaLabelSmall.png");
-            largelabel1image = _assembly.GetManifestResourceStream("MerlinCE.DymoFormulaLabelLarge.png");
+            smalllabel1image = new Bitmap(_assembly.GetManifestResourceStream("MerlinCE.DymoFormulaLabelSmall.png"));
+            largelabel1image = new Bitmap(_assembly.GetManifestResourceStream("MerlinCE.DymoFormulaLabelLarge.png"));
         }
 
         /// <summary>
@@ -144,14 +145,15 @@ namespace MerlinCE
         /// <summary>
         /// Runs when the owner form opens this dialog. Every preview overlay starts hidden and
         /// behind the preview picture, so that only the set chosen later by SetLabelType shows. Any
-        /// exception in this sequence is reported as a missing printer. That includes a failed
-        /// Owner cast, a database error or a missing template.
+        /// exception in this sequence is reported with its error. That includes a failed Owner
+        /// cast, a database error or a missing template.
         /// </summary>
         private void DymoLabelsFormulaPrint_Load(object sender, EventArgs e)
         {
             try
             {
-                // This handler is static and is added again each time the dialog loads.
+                // This handler is static: it is added each time the dialog loads, and removed
+                // again in Form1_Closed.
                 Application.ThreadException += new ThreadExceptionEventHandler(OnThreadException);
                 // The indexes map to the designer items "Auto", "Left" and "Right". These texts
                 // are later parsed as RollSelection names.
@@ -316,11 +318,11 @@ namespace MerlinCE
                 // size values set here.
                 GetDataFromFormulaForm();
                 PopluatePreviewLabelFields();
-                // SetLabelType creates a Bitmap from the stream of the chosen size.
-                // DefineLabelImages must therefore have run first.
+                // SetLabelType shows the Bitmap of the chosen size, which DefineLabelImages
+                // decodes, so that must have run first.
                 SetLabelType();
-                // This runs after SetLabelType. With printers present it switches back to the
-                // small overlay set and the small picture, whatever type is selected.
+                // This runs after SetLabelType. With printers present it shows the controls and
+                // the preview of the selected type again.
                 DetectDymoPrinterChangeControls();
                 // This opens the template file for the selected type into _label. SetupLabelObject
                 // then lists the object names of that template.
@@ -336,14 +338,15 @@ namespace MerlinCE
                     _label = Framework.Framework.Open(lblLabel1TemplateLocation.Text);
                 }
             }
-            catch (Exception)
+            catch (Exception err)
             {
-                MsgBox.Show("An Error Occured Whilst Trying to Configure Labels/Dymo Printer, There Appears to be No Dymo Label Printer Installed on this Computer", "Error Occured Configuring Labels, Dymo Label Printer Not Found!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MsgBox.Show("An Error Occured Whilst Trying to Configure Labels/Dymo Printer, Error Code: " + err, "Error Occured Configuring Labels", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
         private void Form1_Closed(object sender, EventArgs e)
         {
+            Application.ThreadException -= new ThreadExceptionEventHandler(OnThreadException);
         }
 
         /// <summary>
@@ -359,8 +362,7 @@ namespace MerlinCE
                 this.lblLabelSize.Text = "89mm Wide x 36mm High";
                 this.lblTemplateSelected.Text = "Print Dymo Labels - " + this.cbSelectLabelType.Text + " Preview";
                 pbLabelSmall1Preview.Visible = true;
-                // A new Bitmap is built from the same stream each time the type changes.
-                pbLabelSmall1Preview.Image = new Bitmap(smalllabel1image);
+                pbLabelSmall1Preview.Image = smalllabel1image;
                 this.pbLabelSmall1Preview.BringToFront();
                 this.pbLabelLarge1Preview.SendToBack();
 
@@ -518,7 +520,7 @@ namespace MerlinCE
                 this.lblLabelSize.Text = "102mm Wide x 59mm High";
                 this.lblTemplateSelected.Text = "Print Dymo Labels - " + this.cbSelectLabelType.Text + " Preview";
                 pbLabelLarge1Preview.Visible = true;
-                pbLabelLarge1Preview.Image = new Bitmap(largelabel1image);
+                pbLabelLarge1Preview.Image = largelabel1image;
                 this.pbLabelLarge1Preview.BringToFront();
                 this.pbLabelSmall1Preview.SendToBack();
 
@@ -1099,12 +1101,13 @@ namespace MerlinCE
                 SetLabelObjectDataFields();
                 IPrinter printer = Framework.Framework.GetPrinters()[cbLabelWriterPrinter.Text];
 
-                // A printer with this exact name is refused. The selection then moves to the
-                // second entry in the list. Nothing prints on that click.
+                // A printer with this exact name is refused. The selection then moves to another
+                // entry in the list (the second, or the first when the tape is not first).
+                // Nothing prints on that click.
                 if (printer.Name == "DYMO LabelWriter 450 DUO Tape")
                 {
                     MsgBox.Show("Error Occured Tape Media Is Not Supported, Please Select Roll Paper Labels", "Error Tape Media Not Supported", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    cbLabelWriterPrinter.SelectedIndex = 1;
+                    cbLabelWriterPrinter.SelectedIndex = cbLabelWriterPrinter.SelectedIndex == 0 && cbLabelWriterPrinter.Items.Count > 1 ? 1 : 0;
                 }
                 else
                 {
@@ -1189,19 +1192,23 @@ namespace MerlinCE
             this.dbstring = ((Formulate1)Owner).dbstring;
             this.dbppg = ((Formulate1)Owner).dbppg;
             // Each adapter connection is closed before its connection string is changed, then
-            // reopened. The string can only be replaced while the connection is closed.
+            // reopened. The string can only be replaced while the connection is closed. It is
+            // closed again after its Fill, since Fill leaves open what it did not open.
             this.genericItemTableAdapter.Connection.Close();
             this.genericItemTableAdapter.Connection.ConnectionString = this.dbppg;
             this.genericItemTableAdapter.Connection.Open();
             this.genericItemTableAdapter.Fill(this.cQDBDataSet.GenericItem);
+            this.genericItemTableAdapter.Connection.Close();
             this.itemMasterTableAdapter.Connection.Close();
             this.itemMasterTableAdapter.Connection.ConnectionString = this.dbppg;
             this.itemMasterTableAdapter.Connection.Open();
             this.itemMasterTableAdapter.Fill(this.cQDBDataSet.ItemMaster);
+            this.itemMasterTableAdapter.Connection.Close();
             this.prodDirectionsTableAdapter.Connection.Close();
             this.prodDirectionsTableAdapter.Connection.ConnectionString = this.dbppg;
             this.prodDirectionsTableAdapter.Connection.Open();
             this.prodDirectionsTableAdapter.Fill(this.cQDBDataSet.ProdDirections);
+            this.prodDirectionsTableAdapter.Connection.Close();
             this.pvprodcode = ((Formulate1)Owner).pvprodcode;
             this.pvcolrcode = ((Formulate1)Owner).pvcolrcode;
             this.pvitem = ((Formulate1)Owner).pvitem;
@@ -1706,7 +1713,8 @@ namespace MerlinCE
         /// <summary>
         /// Switches the whole dialog between the no-printer state and the normal state. With no
         /// printer, the error image replaces the preview and every control is disabled. Otherwise
-        /// the small preview and all controls are turned back on, the tray for a Twin Turbo only.
+        /// the preview of the selected type and all controls are turned back on, the tray for a
+        /// Twin Turbo only.
         /// </summary>
         private void DetectDymoPrinterChangeControls()
         {
@@ -1885,8 +1893,8 @@ namespace MerlinCE
             {
                 pbDymoError1.Visible = false;
                 pbLabelSmall1Preview.Visible = true;
-                // The normal state always shows the small picture and its overlays. SetLabelType
-                // has to run again to show the large layout.
+                // The normal state shows the small picture and its overlays, then SetLabelType at
+                // the end shows the layout of the selected type.
                 pbLabelLarge1Preview.Visible = false;
                 butPrintDymoLabels.Enabled = true;
 
@@ -2044,6 +2052,7 @@ namespace MerlinCE
                 SetupTraySelection();
                 butPrintDymoLabels.Enabled = true;
                 nudNumberOfLabels.Enabled = true;
+                SetLabelType();
             }
 
         }

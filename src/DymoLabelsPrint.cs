@@ -65,10 +65,10 @@ namespace MerlinCE
         #region Form Properties      
         
         Assembly _assembly;
-        Stream smalllabel1image;
-        Stream smalllabel2image;
-        Stream largelabel1image;
-        Stream largelabel2image;
+        Bitmap smalllabel1image;
+        Bitmap smalllabel2image;
+        Bitmap largelabel1image;
+        Bitmap largelabel2image;
         #endregion
 
         #region Form Controls
@@ -1686,10 +1686,11 @@ namespace MerlinCE
         {
             // The resource names must match the default namespace and file names of the embedded
             // PNGs. A name that does not match gives a null stream, and new Bitmap then throws.
-            smalllabel1image = _assembly.GetManifestResourceStream("MerlinCE.DymoLabelSmall1.png");
-            smalllabel2image = _assembly.GetManifestResourceStream("MerlinCE.DymoLabelSmall2.png");
-            largelabel1image = _assembly.GetManifestResourceStream("MerlinCE.DymoLabelLarge1.png");
-            largelabel2image = _assembly.GetManifestResourceStream("MerlinCE.DymoLabelLarge2.png");
+            // Each picture is decoded once here; SetLabelType shows the same bitmap at every switch.
+            smalllabel1image = new Bitmap(_assembly.GetManifestResourceStream("MerlinCE.DymoLabelSmall1.png"));
+            smalllabel2image = new Bitmap(_assembly.GetManifestResourceStream("MerlinCE.DymoLabelSmall2.png"));
+            largelabel1image = new Bitmap(_assembly.GetManifestResourceStream("MerlinCE.DymoLabelLarge1.png"));
+            largelabel2image = new Bitmap(_assembly.GetManifestResourceStream("MerlinCE.DymoLabelLarge2.png"));
         }
 
         /// <summary>
@@ -1735,7 +1736,7 @@ namespace MerlinCE
         {
             try
             {
-                //catch the unhandled exception in the form
+                //catch the unhandled exception in the form (the handler is removed when the form closes)
                 System.Windows.Forms.Application.ThreadException +=
                     new System.Threading.ThreadExceptionEventHandler(
                     OnThreadException);
@@ -1862,14 +1863,15 @@ namespace MerlinCE
                     _secondlabel = Framework.Open(lblLabel2TemplateLocation.Text);
                 }
             }
-            catch
+            catch (Exception err)
             {
-                MsgBox.Show("An Error Occured Whilst Trying to Configure Labels, There Appears to be No Dymo Label Printer Installed on this Computer", "Error Occured Configuring Labels, Dymo Label Printer Not Found!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MsgBox.Show("An Error Occured Whilst Trying to Configure Labels, Error Code: " + err, "Error Occured Configuring Labels", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
         private void Form1_Closed(object sender, System.EventArgs e)
         {
+            System.Windows.Forms.Application.ThreadException -= new System.Threading.ThreadExceptionEventHandler(OnThreadException);
         }
 
         private void SetLabelType()  // Preview
@@ -1888,10 +1890,8 @@ namespace MerlinCE
                 pbLabelSmall2Preview.Visible = true;
                 pbLabelLarge1Preview.Visible = false;
                 pbLabelLarge2Preview.Visible = false;
-                // Each call decodes the embedded stream again. The stream position is not reset,
-                // so a second switch to the same size may read from the end of the stream.
-                pbLabelSmall1Preview.Image = new Bitmap(smalllabel1image);
-                pbLabelSmall2Preview.Image = new Bitmap(smalllabel2image);
+                pbLabelSmall1Preview.Image = smalllabel1image;
+                pbLabelSmall2Preview.Image = smalllabel2image;
 
             }
             if (cbSelectLabelType.Text == "Large Label (30256)")
@@ -1905,8 +1905,8 @@ namespace MerlinCE
                 pbLabelSmall2Preview.Visible = false;
                 pbLabelLarge1Preview.Visible = true;
                 pbLabelLarge2Preview.Visible = true;
-                pbLabelLarge1Preview.Image = new Bitmap(largelabel1image);
-                pbLabelLarge2Preview.Image = new Bitmap(largelabel2image);
+                pbLabelLarge1Preview.Image = largelabel1image;
+                pbLabelLarge2Preview.Image = largelabel2image;
             }
         }
 
@@ -2170,7 +2170,8 @@ namespace MerlinCE
         /// <summary>
         /// The order matters. The templates are reopened, the fields are filled, and then both
         /// labels are printed with the same parameters, so each copy count produces matched pairs.
-        /// Any failure, including a missing template file, shows the no-printer message.
+        /// Any failure, including a missing template file, shows the no-printer message with its
+        /// error.
         /// </summary>
         private void butPrintDymoLabels_Click(object sender, EventArgs e)
         {
@@ -2183,12 +2184,12 @@ namespace MerlinCE
 
                 IPrinter printer = Framework.GetPrinters()[cbLabelWriterPrinter.Text];
                 // The tape unit of the DUO is rejected by its exact printer name. The selection
-                // moves to index 1, which assumes the roll side is listed second, and nothing is
-                // printed on this click.
+                // moves to another listed printer (the second, or the first when the tape is not
+                // first), and nothing is printed on this click.
                 if (printer.Name == "DYMO LabelWriter 450 DUO Tape")
                 {
                     MsgBox.Show("Error Occured Tape Media Is Not Supported, Please Select Roll Paper Labels", "Error Tape Media Not Supported", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    cbLabelWriterPrinter.SelectedIndex = 1;
+                    cbLabelWriterPrinter.SelectedIndex = cbLabelWriterPrinter.SelectedIndex == 0 && cbLabelWriterPrinter.Items.Count > 1 ? 1 : 0;
                 }
                 else
                 {
@@ -2229,9 +2230,9 @@ namespace MerlinCE
                     }
                 }
             }
-            catch
+            catch (Exception err)
             {
-                MsgBox.Show("Error Unable to Print Labels, Cannot Detect a Dymo Label Printer", "Error No Dymo Label Printer Attached", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MsgBox.Show("Error Unable to Print Labels, Cannot Detect a Dymo Label Printer, Error Code: " + err, "Error No Dymo Label Printer Attached", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
@@ -2259,8 +2260,7 @@ namespace MerlinCE
         private void GetDataFromFormulaForm() // Go Get Data from the Formulate1.cs Form
         {
             // Requires the form to be shown with a Formulate1 owner. Any other owner, or none,
-            // throws here, and the Load handler's catch then reports a missing printer instead of
-            // the real cause. All later lookups in this method read the fields copied from the
+            // throws here, and the Load handler's catch then reports that error. All later lookups in this method read the fields copied from the
             // owner below.
             dbstring = ((MerlinCE.Formulate1)Owner).dbstring; // convert owner class to parent and store as string
             dbppg = ((MerlinCE.Formulate1)Owner).dbppg;  // convert owner class to parent and store as string
@@ -2269,18 +2269,23 @@ namespace MerlinCE
             // dbppg, because a ConnectionString cannot be changed on an open connection. The three
             // adapters are repointed one by one, and each Fill is cleared first (ClearBeforeFill
             // is true), so reopening the form reloads the tables rather than appending to them.
+            // Each connection is closed again after its Fill, since Fill leaves open what it did
+            // not open.
             this.genericItemTableAdapter.Connection.Close();                                                   // Switch to the DRAREBEX Database
             this.genericItemTableAdapter.Connection.ConnectionString = dbppg;
             this.genericItemTableAdapter.Connection.Open();
             this.genericItemTableAdapter.Fill(this.cQDBDataSet.GenericItem);                                    // Switch to the Generic Item Table
+            this.genericItemTableAdapter.Connection.Close();
             this.itemMasterTableAdapter.Connection.Close();                                                    // Switch to the DRAREBEX Database
             this.itemMasterTableAdapter.Connection.ConnectionString = dbppg;
             this.itemMasterTableAdapter.Connection.Open();
             this.itemMasterTableAdapter.Fill(this.cQDBDataSet.ItemMaster);                                      // Switch to the ItemMaster Table
+            this.itemMasterTableAdapter.Connection.Close();
             this.prodDirectionsTableAdapter.Connection.Close();                                                // Switch to the DRAREBEX Database
             this.prodDirectionsTableAdapter.Connection.ConnectionString = dbppg;
             this.prodDirectionsTableAdapter.Connection.Open();
             this.prodDirectionsTableAdapter.Fill(this.cQDBDataSet.ProdDirections);                              // Switch to the ProdDirections Table
+            this.prodDirectionsTableAdapter.Connection.Close();
             // Retrieve the Product Code for the Formula just created in Merlin
             this.pvitem = ((MerlinCE.Formulate1)Owner).pvitem;                        // Retrieve Item ID
             this.pvcolrcode = ((MerlinCE.Formulate1)Owner).pvcolrcode;                // Retrieve Colr ID
@@ -2322,9 +2327,8 @@ namespace MerlinCE
                 lookupGloss = null;                                             // If As Formulated leave lookupGloss Null
             }
 
-            // gray and pray are indexed directly below with no null check. If either lookup
-            // returns no row, the resulting exception falls to the Load handler's catch and is
-            // reported as a missing printer.
+            // A lookup that finds no row gives a new empty row, so the fields read from it below
+            // are left empty.
             DataRow oray = DRAREBEXLabelInfo.GetItemRow(pvitem, cQDBDataSet);             // Get Matching Item Row from Datatable ItemMaster in cqDBdataset
             DataRow gray = DRAREBEXLabelInfo.GetGenericRow(pvgenid, cQDBDataSet);         // Get Matching Item Row from Datatable GenericItem in cqDBdataset;
             DataRow pray = DRAREBEXLabelInfo.GetDirections(pvitem, cQDBDataSet);          // Get Matching Item Row from Datatable ProdDirections in cqDBdataset;
@@ -2549,7 +2553,7 @@ namespace MerlinCE
 
         /// <summary>
         /// An empty printer list hides every preview and disables every control. Otherwise the
-        /// small preview is shown regardless of the selected label type.
+        /// preview of the selected label type is shown.
         /// </summary>
         private void DetectDymoPrinterChangeControls()
         {
@@ -2780,6 +2784,7 @@ namespace MerlinCE
                 SetupTraySelection();
                 butPrintDymoLabels.Enabled = true;
                 nudNumberOfLabels.Enabled = true;
+                SetLabelType();
             }
         }
 

@@ -53,6 +53,7 @@ namespace MerlinCE
             //set the connection for the datatable to the product data server too
             //need it for the reportviewer dataset
             this.genericItemTableAdapter.Fill(this.cQDBDataSet.GenericItem);
+            this.genericItemTableAdapter.Connection.Close();
 
             // The directions adapter is repointed at the same server here. It is filled later,
             // keyed on tbProd, so that fill has to come after tbProd is set.
@@ -232,6 +233,7 @@ namespace MerlinCE
 
             ProdDirectionsTableAdapter.ClearBeforeFill = true;
             ProdDirectionsTableAdapter.Fill(this.CQDBDirectionsDS.ProdDirections, tbProd.Text);
+            ProdDirectionsTableAdapter.Connection.Close();
 
             ProdInfoDSTableAdapter.ClearBeforeFill = true;
             ProdInfoDSTableAdapter.Fill(this.CQDBProdInfo.ProdInfoDS, tbProdNo.Text, tbItem.Text);
@@ -314,9 +316,9 @@ namespace MerlinCE
                             reportViewerJL6LabelPreview.PrintDialog();
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        MsgBox.Show("Error Printing Labels Occured, Error Code: " + ex, "General Error Printing Labels", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     break;
                 case DialogResult.No:
@@ -585,10 +587,12 @@ namespace MerlinCE
         /// </summary>
         private void ExtractResource(string resource, string path)
         {
-            Stream stream = this.GetType().Assembly.GetManifestResourceStream(resource);
-            byte[] bytes = new byte[ (int)stream.Length];
-            stream.Read(bytes, 0, bytes.Length);
-            File.WriteAllBytes(path, bytes);
+            using (Stream stream = this.GetType().Assembly.GetManifestResourceStream(resource))
+            {
+                byte[] bytes = new byte[ (int)stream.Length];
+                stream.Read(bytes, 0, bytes.Length);
+                File.WriteAllBytes(path, bytes);
+            }
         }
 
         private void label19_Click(object sender, EventArgs e)

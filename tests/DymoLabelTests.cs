@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -53,15 +54,26 @@ namespace MerlinCE.Tests
             Assert.Empty(Work.Messages);
         }
 
-        [Fact]
-        public void LabelTypeSwitchesThePreviewBackAndForth()
+        [Theory]
+        [InlineData("butPrintDymoLabels")]
+        [InlineData("butPrintFormulaLabels")]
+        public void LabelTypeSwitchesThePreviewBackAndForth(string button)
         {
-            DymoLabelsPrint d = Labels("TC0320", "2010", "TC0320-T/N4");
+            Form d = Window<Form>("TC0320", "2010", "TC0320-T/N4", button);
+            var pictures = new Image[2];
             foreach (int type in new[] { 1, 0, 1, 0 })
             {
                 Choose(d, "cbSelectLabelType", type);
-                Assert.Equal(type == 1, Work.Field<PictureBox>(d, "pbLabelLarge2Preview").Visible);
-                Assert.Equal(type == 0, Work.Field<PictureBox>(d, "pbLabelSmall2Preview").Visible);
+                PictureBox preview = Work.Field<PictureBox>(d, type == 1 ? "pbLabelLarge1Preview" : "pbLabelSmall1Preview");
+                Assert.True(preview.Visible);
+                // Each picture is decoded once: a switch back shows the same image again.
+                Assert.NotNull(preview.Image);
+                Assert.Same(pictures[type] = pictures[type] ?? preview.Image, preview.Image);
+                if (d is DymoLabelsPrint)
+                {
+                    Assert.Equal(type == 1, Work.Field<PictureBox>(d, "pbLabelLarge2Preview").Visible);
+                    Assert.Equal(type == 0, Work.Field<PictureBox>(d, "pbLabelSmall2Preview").Visible);
+                }
                 Assert.Equal(type == 1, Work.Field<Control>(d, "lblLargeShadeNo").Visible);
                 Assert.Equal(type == 1 ? "Shipping Label 30256" : "Address Label 99012", Work.Text(d, "lblDymoCode"));
             }
