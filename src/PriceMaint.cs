@@ -782,7 +782,9 @@ namespace MerlinCE
 		private void butSave_Click(object sender, EventArgs e)
 		{
 			// Every grid row is saved, not only edited ones, so each tinter shown gets a TintPrice
-			// record after the first save.
+			// record after the first save. The rows saved so far, by this window or another, are read
+			// first; with no rows (a database that could not be opened) nothing is read.
+			if (this.dgTinters.Rows.Count > 0) this.tintPriceTableAdapter.Fill(this.cQDBDataSet.TintPrice);
 			for (int num = 0; num < this.dgTinters.Rows.Count; num++)
 			{
 				string text = this.dgTinters.Rows[num].Cells["TintNo"].Value.ToString();
@@ -795,7 +797,7 @@ namespace MerlinCE
 					result2 *= 100f;
 					// Rounded, since float rounding can give a product such as 802.0001.
 					int value = (int)Math.Round(result2);
-					// Existence is checked against the TintPrice rows, refilled after each save.
+					// Existence is checked against the TintPrice rows, read afresh at the start of each save.
 					string filterExpression = "TintNo = '" + text + "'";
 					DataRow[] array = this.cQDBDataSet.TintPrice.Select(filterExpression);
 					if (array.Length != 0)
@@ -811,7 +813,6 @@ namespace MerlinCE
 			// The adapter queries above write directly; this Update pushes any pending changes in
 			// the in-memory TintPrice table as well.
 			this.tableAdapterManager.TintPriceTableAdapter.Update(this.cQDBDataSet.TintPrice);
-			this.tintPriceTableAdapter.Fill(this.cQDBDataSet.TintPrice);
 			// The confirmation appears only when there was at least one row to save.
 			if (this.dgTinters.Rows.Count > 0)
 			{

@@ -128,6 +128,18 @@ namespace MerlinCE.Tests
         }
 
         [Fact]
+        public void SavingAfterASecondWindowSavedUpdatesTheRowsThatWindowAdded()
+        {
+            PriceMaint first = OpenPrices(), second = OpenPrices();
+            Price(second, "TC0320-800", "9.50");
+            Work.Click(second, "butSave");
+            Price(first, "TC0320-800", "9.75");
+            Work.Click(first, "butSave");
+            Assert.Equal(new[] { "975" }, Saved(800));
+            Assert.Equal(new[] { "Price Data Saved: Price Data Saved", "Price Data Saved: Price Data Saved" }, Work.Messages);
+        }
+
+        [Fact]
         public void HeaderGroupCollapsesAndExpandsAndTheCloseButtonCloses()
         {
             PriceMaint pm = OpenPrices();
@@ -161,6 +173,8 @@ namespace MerlinCE.Tests
             PriceMaint pm = OpenPrices();
             Assert.Equal(new[] { "Error Cannot Locate Custom Database File!: Cannot Find Custom Database - Browse for Database from Main Window" }, Work.Messages);
             Assert.Empty(Work.Rows(Grid(pm)));
+            Work.Click(pm, "butSave"); // nothing to save: no message, no error
+            Assert.Single(Work.Messages);
         }
     }
 }
