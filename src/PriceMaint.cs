@@ -114,6 +114,9 @@ namespace MerlinCE
 			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
+				// The two connections that PriceMaint_Load opens are closed with the window.
+				this.tintPriceTableAdapter.Connection.Close();
+				this.tinterTableAdapter.Connection.Close();
 			}
 			base.Dispose(disposing);
 		}
