@@ -769,13 +769,13 @@ namespace MerlinCE
 		}
 
 		/// <summary>
-		/// Writes the edited price back into the grid row only when it parses and is above zero;
-		/// otherwise the row keeps its old price and the text box is left as typed.
+		/// Writes the edited price back into the grid row only when it parses and is above zero and a
+		/// row is selected; otherwise the row keeps its old price and the text box is left as typed.
 		/// </summary>
 		private void tbPrice_Leave(object sender, EventArgs e)
 		{
 			float num = 0f;
-			if (float.TryParse(this.tbPrice.Text, out num) && num > 0f)
+			if (float.TryParse(this.tbPrice.Text, out num) && num > 0f && this.dgTinters.SelectedRows.Count > 0)
 			{
 				int index = this.dgTinters.SelectedRows[0].Index;
 				this.dgTinters.Rows[index].Cells["Price4L"].Value = $"{num:F2}";
@@ -913,6 +913,8 @@ namespace MerlinCE
 
 		private void dgTinters_Click(object sender, EventArgs e)
 		{
+			// An empty list (a database that could not be opened) has no row to show.
+			if (this.dgTinters.SelectedRows.Count == 0) return;
 			int index = this.dgTinters.SelectedRows[0].Index;
 			this.tbTintCode.Text = this.dgTinters.Rows[index].Cells["TintCode"].Value.ToString();
 			this.tbTintDesc.Text = this.dgTinters.Rows[index].Cells["TintDesc"].Value.ToString();

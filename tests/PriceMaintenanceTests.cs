@@ -167,12 +167,15 @@ namespace MerlinCE.Tests
         }
 
         [Fact]
-        public void ACustomDatabaseThatCannotBeOpenedGivesItsMessageAndAnEmptyList()
+        public void ACustomDatabaseThatCannotBeOpenedGivesItsMessageAndAnEmptyListWhereClickAndSaveDoNothing()
         {
             main.dbcustom = "Data Source=missing.sdf";
             PriceMaint pm = OpenPrices();
             Assert.Equal(new[] { "Error Cannot Locate Custom Database File!: Cannot Find Custom Database - Browse for Database from Main Window" }, Work.Messages);
             Assert.Empty(Work.Rows(Grid(pm)));
+            Work.Call(pm, "dgTinters_Click", pm, EventArgs.Empty); // a click on the empty list
+            Work.Field<TextBox>(pm, "tbPrice").Text = "5.00";
+            Work.Call(pm, "tbPrice_Leave", pm, EventArgs.Empty);
             Work.Click(pm, "butSave"); // nothing to save: no message, no error
             Assert.Single(Work.Messages);
         }
