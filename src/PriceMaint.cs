@@ -114,6 +114,9 @@ namespace MerlinCE
 			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
+				// The two connections that PriceMaint_Load opens are closed with the window.
+				this.tintPriceTableAdapter.Connection.Close();
+				this.tinterTableAdapter.Connection.Close();
 			}
 			base.Dispose(disposing);
 		}
@@ -766,13 +769,13 @@ namespace MerlinCE
 		}
 
 		/// <summary>
-		/// Writes the edited price back into the grid row only when it parses and is above zero;
-		/// otherwise the row keeps its old price and the text box is left as typed.
+		/// Writes the edited price back into the grid row only when it parses and is above zero and a
+		/// row is selected; otherwise the row keeps its old price and the text box is left as typed.
 		/// </summary>
 		private void tbPrice_Leave(object sender, EventArgs e)
 		{
 			float num = 0f;
-			if (float.TryParse(this.tbPrice.Text, out num) && num > 0f)
+			if (float.TryParse(this.tbPrice.Text, out num) && num > 0f && this.dgTinters.SelectedRows.Count > 0)
 			{
 				int index = this.dgTinters.SelectedRows[0].Index;
 				this.dgTinters.Rows[index].Cells["Price4L"].Value = $"{num:F2}";
@@ -782,7 +785,9 @@ namespace MerlinCE
 		private void butSave_Click(object sender, EventArgs e)
 		{
 			// Every grid row is saved, not only edited ones, so each tinter shown gets a TintPrice
-			// record after the first save.
+			// record after the first save. The rows saved so far, by this window or another, are read
+			// first; with no rows (a database that could not be opened) nothing is read.
+			if (this.dgTinters.Rows.Count > 0) this.tintPriceTableAdapter.Fill(this.cQDBDataSet.TintPrice);
 			for (int num = 0; num < this.dgTinters.Rows.Count; num++)
 			{
 				string text = this.dgTinters.Rows[num].Cells["TintNo"].Value.ToString();
@@ -795,7 +800,7 @@ namespace MerlinCE
 					result2 *= 100f;
 					// Rounded, since float rounding can give a product such as 802.0001.
 					int value = (int)Math.Round(result2);
-					// Existence is checked against the TintPrice rows, refilled after each save.
+					// Existence is checked against the TintPrice rows, read afresh at the start of each save.
 					string filterExpression = "TintNo = '" + text + "'";
 					DataRow[] array = this.cQDBDataSet.TintPrice.Select(filterExpression);
 					if (array.Length != 0)
@@ -811,7 +816,6 @@ namespace MerlinCE
 			// The adapter queries above write directly; this Update pushes any pending changes in
 			// the in-memory TintPrice table as well.
 			this.tableAdapterManager.TintPriceTableAdapter.Update(this.cQDBDataSet.TintPrice);
-			this.tintPriceTableAdapter.Fill(this.cQDBDataSet.TintPrice);
 			// The confirmation appears only when there was at least one row to save.
 			if (this.dgTinters.Rows.Count > 0)
 			{
@@ -909,6 +913,8 @@ namespace MerlinCE
 
 		private void dgTinters_Click(object sender, EventArgs e)
 		{
+			// An empty list (a database that could not be opened) has no row to show.
+			if (this.dgTinters.SelectedRows.Count == 0) return;
 			int index = this.dgTinters.SelectedRows[0].Index;
 			this.tbTintCode.Text = this.dgTinters.Rows[index].Cells["TintCode"].Value.ToString();
 			this.tbTintDesc.Text = this.dgTinters.Rows[index].Cells["TintDesc"].Value.ToString();

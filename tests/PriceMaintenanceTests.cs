@@ -128,6 +128,18 @@ namespace MerlinCE.Tests
         }
 
         [Fact]
+        public void SavingAfterASecondWindowSavedUpdatesTheRowsThatWindowAdded()
+        {
+            PriceMaint first = OpenPrices(), second = OpenPrices();
+            Price(second, "TC0320-800", "9.50");
+            Work.Click(second, "butSave");
+            Price(first, "TC0320-800", "9.75");
+            Work.Click(first, "butSave");
+            Assert.Equal(new[] { "975" }, Saved(800));
+            Assert.Equal(new[] { "Price Data Saved: Price Data Saved", "Price Data Saved: Price Data Saved" }, Work.Messages);
+        }
+
+        [Fact]
         public void HeaderGroupCollapsesAndExpandsAndTheCloseButtonCloses()
         {
             PriceMaint pm = OpenPrices();
@@ -155,12 +167,17 @@ namespace MerlinCE.Tests
         }
 
         [Fact]
-        public void ACustomDatabaseThatCannotBeOpenedGivesItsMessageAndAnEmptyList()
+        public void ACustomDatabaseThatCannotBeOpenedGivesItsMessageAndAnEmptyListWhereClickAndSaveDoNothing()
         {
             main.dbcustom = "Data Source=missing.sdf";
             PriceMaint pm = OpenPrices();
             Assert.Equal(new[] { "Error Cannot Locate Custom Database File!: Cannot Find Custom Database - Browse for Database from Main Window" }, Work.Messages);
             Assert.Empty(Work.Rows(Grid(pm)));
+            Work.Call(pm, "dgTinters_Click", pm, EventArgs.Empty); // a click on the empty list
+            Work.Field<TextBox>(pm, "tbPrice").Text = "5.00";
+            Work.Call(pm, "tbPrice_Leave", pm, EventArgs.Empty);
+            Work.Click(pm, "butSave"); // nothing to save: no message, no error
+            Assert.Single(Work.Messages);
         }
     }
 }
