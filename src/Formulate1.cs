@@ -871,6 +871,7 @@ namespace MerlinCE
         private string GetTinterCode(string tintno)
         {
             string xtintcode = "";             // No converter
+            if (tintno == "") return xtintcode;     // Empty field: no component
             string mysel = "TintNo = " + tintno;
             DataRow[] prows = cQDBDataSet.Tinter.Select(mysel);
             if (prows.Length > 0)
@@ -892,6 +893,7 @@ namespace MerlinCE
             tintlead = 0;
             tinttype = "";
             tintopacity = "";
+            if (tintno == "") return;           // Empty field: no tinter
 
             string mysel = "TintNo = " + tintno;
             DataRow[] arows = cQDBDataSet.TintProp.Select(mysel);

@@ -118,3 +118,23 @@ INSERT INTO Formula VALUES
   (501, 1, 12000), (501, 2, 300), (501, 7, 500),
   (502, 1, 10000), (502, 4, 300), (502, 2, 200),
   (503, 1, 9000), (503, 2, 2500), (503, 5, 1200);
+-- issue 17: a product, TC0800, whose unused converter, flatting, mixer and drier fields are empty, with its yellow
+-- diluted by volume (TC0269 may take its formulas); TC0320 colours with blue just over the trace limit, stored as
+-- blue and as the trace blue; a TC0320 colour holding a tinter that Tinter no longer lists.
+INSERT INTO Product VALUES (800, 'TC0800', 'Satin Enamel', 6000, 7000, 0, 0, 0);
+INSERT INTO ProdProp VALUES (800, 'TC0320', 5, NULL, 6, NULL, NULL, NULL, 'VOLUME', 'N');
+INSERT INTO ProdTintAllow VALUES (800, 1), (800, 2), (800, 5), (800, 6);
+INSERT INTO MixRatios VALUES (800, 'G100', 1000, 0, 0, 0, 0, 0, 10000, 0);
+INSERT INTO TinterDilution VALUES (800, 2, 'VOLUME', 10000, 500, 0, 0, 0);
+INSERT INTO PriceGrp VALUES (800, 1, 1000, 2590, 'TC0800-S/N1'), (800, 1, 4000, 8490, 'TC0800-S/N4');
+INSERT INTO CrossProd VALUES (2, 800);
+INSERT INTO ColrMaster VALUES
+  (510, '9010', 'Wheat', 1), (511, '2020', 'Pale Sky', 1), (512, '2025', 'Sky Haze', 1), (513, '9020', 'Lost Red', 1);
+INSERT INTO ProdColr1 VALUES
+  (510, 800, 510, '2024-06-03', ''), (511, 1, 511, '2024-06-04', ''), (512, 1, 512, '2024-06-04', ''),
+  (513, 1, 513, '2024-06-05', '');
+INSERT INTO Formula VALUES
+  (510, 1, 11000), (510, 2, 800),
+  (511, 1, 10000), (511, 3, 8),
+  (512, 1, 10000), (512, 4, 80),
+  (513, 1, 12000), (513, 999, 300);

@@ -167,6 +167,15 @@ namespace MerlinCE.Tests
         }
 
         [Fact]
+        public void EmptyConverterFlattingMixerAndDrierFieldsAddNoLine()
+        {
+            // TC0800 leaves all but its first converter and flatting empty; its yellow brings converter by volume.
+            Assert.Equal(new[] { "TC0269-900", "TC0269-100", "TC0269-210" }, Tinters(Open("TC0269", "9010")));  // crossed from TC0800
+            Assert.Equal(new[] { "TC0320-900", "TC0320-100", "TC0320-210" }, Tinters(Open("TC0800", "9010")));
+            Assert.Empty(Work.Messages);
+        }
+
+        [Fact]
         public void AYellowUnderItsCrossLimitLeavesTheBlueSwapInPlace()
         {
             Formulate1 f = Open("TC0269", "5010");
