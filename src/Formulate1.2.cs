@@ -1373,7 +1373,7 @@ namespace MerlinCE
                             break;
                         }
                     }
-                    else if (sw["regulartint"].ToString() == tinter && tintwt < minwt * (1 + strength))
+                    else if (sw["regulartint"].ToString() == tinter && tintwt < minwt)
                     {
                         tinter = sw["reducedtint"].ToString();
                         tintwt = tintwt / strength;

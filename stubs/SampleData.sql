@@ -57,7 +57,7 @@ INSERT INTO TinterDilution VALUES (2, 14, 'WEIGHT', 10000, 1000, 0, 0, 0);
 -- Regular texture: 150 g per litre of the whole formula.
 INSERT INTO TextureRatios VALUES (1, 'REGULAR', 'TOTAL', 1500000);
 
--- Phthalo blue under 1.1 g in a pack is dispensed as the trace tinter at ten times the weight.
+-- Phthalo blue under 1 g in a pack is dispensed as the trace tinter at ten times the weight.
 INSERT INTO TraceTint VALUES (3, 4, 1000, 10000);
 
 -- Crossing to TC0269, TC0320 blue becomes TC0269 blue at 1.25 times, at 0.5 g per litre or more.
@@ -135,6 +135,6 @@ INSERT INTO ProdColr1 VALUES
   (513, 1, 513, '2024-06-05', '');
 INSERT INTO Formula VALUES
   (510, 1, 11000), (510, 2, 800),
-  (511, 1, 10000), (511, 3, 8),
-  (512, 1, 10000), (512, 4, 80),
+  (511, 1, 9700), (511, 3, 8),
+  (512, 1, 9700), (512, 4, 80),
   (513, 1, 12000), (513, 999, 300);

@@ -119,6 +119,17 @@ namespace MerlinCE.Tests
         }
 
         [Fact]
+        public void BlueJustOverTheTraceLimitIsDispensedAsBlueHoweverItIsStored()
+        {
+            foreach (string colr in new[] { "2020", "2025" })  // stored as blue, then as ten times the trace blue
+            {
+                Formulate1 f = Open("TC0320", colr);
+                Assert.DoesNotContain("TC0320-420", Tinters(f));
+                Assert.Equal(1.05, Grams(f, "TC0320-410"), 2);   // over 1 g, under the 1.1 g at which it flipped
+            }
+        }
+
+        [Fact]
         public void TheCustomerPriceListRepricesThePacks()
         {
             Formulate1 f = Open("TC0320", "2010");
