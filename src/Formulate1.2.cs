@@ -468,7 +468,7 @@ namespace MerlinCE
                 filter = "TintNo = '" + tintno + "'";
                 DataRow[] TIrowid = cQDBDataSet.Tinter.Select(filter);
 
-                wt = TIrowid[0]["Price4L"].ToString();
+                wt = TIrowid.Length > 0 ? TIrowid[0]["Price4L"].ToString() : "0";
                 // Price4L is stored in hundredths. After dividing by the total volume, vol4 is the
                 // average price per 4 L of formula.
                 float kgprice = (float.Parse(wt) / 100);

@@ -666,9 +666,10 @@ namespace MerlinCE
                 string xtintno = prows2[i]["TintNo"].ToString();
                 string xtintwt = prows2[i]["TintWt"].ToString();
 
-                // This assumes every formula TintNo exists in Tinter. An empty result throws when
-                // prows[0] is read.
+                // A formula TintNo missing from Tinter is left out and marks a missing tinter,
+                // which FormulaShow reports in place of the formula.
                 DataRow[] prows = cQDBDataSet.Tinter.Select("TintNo = '" + xtintno + "'");
+                if (prows.Length == 0) { tintermissing = true; continue; }
                 
                 string xtintcode = prows[0]["TintCode"].ToString();
                 string xdesc1 = prows[0]["Name"].ToString();

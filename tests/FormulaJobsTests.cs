@@ -187,6 +187,13 @@ namespace MerlinCE.Tests
         }
 
         [Fact]
+        public void ATinterMissingFromTheTintersShowsAFormulaError()
+        {
+            Assert.Equal("Formula error | Tinter not found |  | ", Lines(Open("TC0320", "9020")).Single());
+            Assert.Empty(Work.Messages);
+        }
+
+        [Fact]
         public void AYellowUnderItsCrossLimitLeavesTheBlueSwapInPlace()
         {
             Formulate1 f = Open("TC0269", "5010");
