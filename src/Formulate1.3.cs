@@ -12,6 +12,7 @@ using Microsoft.VisualBasic;
 using ComponentFactory.Krypton.Toolkit;
 using DRAREBEX.NZL0223.Export2ExcelMerlinCE;
 using System.Reflection;
+using System.Runtime.InteropServices;
 namespace MerlinCE
 {
     public partial class Formulate1 : KryptonForm
@@ -235,23 +236,24 @@ namespace MerlinCE
             {
                 unsafe
                 {
-                    // fixed pins the font byte array so its address stays valid during both
-                    // registrations. Each font is added to a private collection for drawing and
-                    // also registered with GDI through AddFontMemResourceEx.
-                    fixed (byte* fontdata = MerlinCE.Properties.Resources.calibri)//this is the byte[] array containing the font bytes.
+                    // Each font byte array is pinned and never released, so its address stays
+                    // valid for the private collection, which reads it for as long as it lives.
+                    // Each font is added to a private collection for drawing and also registered
+                    // with GDI through AddFontMemResourceEx.
                     {
+                        byte* fontdata = (byte*)GCHandle.Alloc(MerlinCE.Properties.Resources.calibri, GCHandleType.Pinned).AddrOfPinnedObject();//this is the byte[] array containing the font bytes.
                         uint cFonts = 0;
                         this.Calibripfc.AddMemoryFont((IntPtr)fontdata, MerlinCE.Properties.Resources.calibri.Length);
                         AddFontMemResourceEx((IntPtr)fontdata, (uint)MerlinCE.Properties.Resources.calibri.Length, IntPtr.Zero, ref cFonts);
                     }
-                    fixed (byte* fontdata = MerlinCE.Properties.Resources.FRADMCN)//this is the byte[] array containing the font bytes.
                     {
+                        byte* fontdata = (byte*)GCHandle.Alloc(MerlinCE.Properties.Resources.FRADMCN, GCHandleType.Pinned).AddrOfPinnedObject();//this is the byte[] array containing the font bytes.
                         uint cFonts = 0;
                         AddFontMemResourceEx((IntPtr)fontdata, (uint)MerlinCE.Properties.Resources.FRADMCN.Length, IntPtr.Zero, ref cFonts);
                         this.FranklinGothicDemipfc.AddMemoryFont((IntPtr)fontdata, MerlinCE.Properties.Resources.FRADMCN.Length);
                     }
-                    fixed (byte* fontdata = MerlinCE.Properties.Resources.FRAMDCN) //this is the byte[] array containing the font bytes.
                     {
+                        byte* fontdata = (byte*)GCHandle.Alloc(MerlinCE.Properties.Resources.FRAMDCN, GCHandleType.Pinned).AddrOfPinnedObject();//this is the byte[] array containing the font bytes.
                         uint cFonts = 0;
                         this.FranklinGothicMediumpfc.AddMemoryFont((IntPtr)fontdata, MerlinCE.Properties.Resources.FRAMDCN.Length);
                         AddFontMemResourceEx((IntPtr)fontdata, (uint)MerlinCE.Properties.Resources.FRAMDCN.Length, IntPtr.Zero, ref cFonts);
