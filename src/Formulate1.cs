@@ -753,8 +753,8 @@ namespace MerlinCE
 
                         // The swapped weight is the recorded weight times the swap factor. For
                         // example 2000 with factor 1.25 gives 2500. Formatting with String.Format
-                        // can give a decimal string, which changes how the sort key below is
-                        // built.
+                        // can give a decimal string, so the sort key below rounds it to a whole
+                        // number.
                         float swt = Single.Parse(xtintwt);
                         swt = swt * swapfactor;
                         xtintwt = String.Format("{0}", swt);
@@ -764,12 +764,11 @@ namespace MerlinCE
                         xdesc1 = prows[0]["Name"].ToString();
                         xdens = prows[0]["Density"].ToString();
                         int n;
-                        if (Int32.TryParse(xtintwt, out n))
+                        if (Int32.TryParse(String.Format("{0:F0}", swt), out n))
                         {
                             // After a swap the key uses ten nines, not nine as in the unswapped
                             // case, so swapped and unswapped keys differ in length and do not sort
-                            // against each other purely by weight. A scaled weight with a decimal
-                            // part fails TryParse and gets the bare key "D".
+                            // against each other purely by weight.
                             xsortseq = "D" + (9999999999 - n).ToString();
                         }
                         else
