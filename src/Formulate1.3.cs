@@ -377,9 +377,10 @@ namespace MerlinCE
                 string FilePath = null;
 
                 FilePath = @"c:\Merlin\" + tbProd.Text + "-" + tbColr.Text + "-report.html";
-                StreamWriter WriteHTML = new StreamWriter(FilePath, false, System.Text.Encoding.UTF8);
-                WriteHTML.Write(htmlPrintableReport(priceGrid, formulaGrid).ToString());
-                WriteHTML.Close();
+                using (StreamWriter WriteHTML = new StreamWriter(FilePath, false, System.Text.Encoding.UTF8))
+                {
+                    WriteHTML.Write(htmlPrintableReport(priceGrid, formulaGrid).ToString());
+                }
 
                 // Printing is asynchronous. The print dialog appears only after the browser
                 // finishes loading the file written above.
