@@ -487,7 +487,7 @@ namespace MerlinCE
         }
         /// <summary>
         /// Exports both grids under the product and colour name, with a different suffix for each.
-        /// Any exception inside is swallowed, so the caller's catch is not reached from here.
+        /// Any exception inside is passed on to the caller's catch, which reports it.
         /// </summary>
         private void ExportFormulaDataToExcel()
         {
@@ -503,6 +503,7 @@ namespace MerlinCE
             }
             catch
             {
+                throw;
             }
         }    
         /// <summary>
