@@ -89,9 +89,11 @@ namespace MerlinCE
         private void CaptureScreen()
         {
             // The bitmap takes the size of the whole form, but only the client rectangle is copied
-            // into it. Both device contexts are released after the copy.
+            // into it. Both device contexts are released after the copy, and both Graphics
+            // disposed; the previous capture is disposed before it is replaced.
             Graphics myGraphics = this.CreateGraphics();
             Size s = this.Size;
+            if (memoryImage != null) memoryImage.Dispose();
             memoryImage = new Bitmap(s.Width, s.Height, myGraphics);
             Graphics memoryGraphics = Graphics.FromImage(memoryImage);
             IntPtr dc1 = myGraphics.GetHdc();
@@ -99,6 +101,8 @@ namespace MerlinCE
             BitBlt(dc2, 0, 0, this.ClientRectangle.Width, this.ClientRectangle.Height, dc1, 0, 0, 13369376);
             myGraphics.ReleaseHdc(dc1);
             memoryGraphics.ReleaseHdc(dc2);
+            myGraphics.Dispose();
+            memoryGraphics.Dispose();
         }
         private void tbSize_TextChanged(object sender, EventArgs e)
         {
