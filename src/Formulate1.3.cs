@@ -12,6 +12,7 @@ using Microsoft.VisualBasic;
 using ComponentFactory.Krypton.Toolkit;
 using DRAREBEX.NZL0223.Export2ExcelMerlinCE;
 using System.Reflection;
+using System.Runtime.InteropServices;
 namespace MerlinCE
 {
     public partial class Formulate1 : KryptonForm
@@ -88,9 +89,11 @@ namespace MerlinCE
         private void CaptureScreen()
         {
             // The bitmap takes the size of the whole form, but only the client rectangle is copied
-            // into it. Both device contexts are released after the copy.
+            // into it. Both device contexts are released after the copy, and both Graphics
+            // disposed; the previous capture is disposed before it is replaced.
             Graphics myGraphics = this.CreateGraphics();
             Size s = this.Size;
+            if (memoryImage != null) memoryImage.Dispose();
             memoryImage = new Bitmap(s.Width, s.Height, myGraphics);
             Graphics memoryGraphics = Graphics.FromImage(memoryImage);
             IntPtr dc1 = myGraphics.GetHdc();
@@ -98,6 +101,8 @@ namespace MerlinCE
             BitBlt(dc2, 0, 0, this.ClientRectangle.Width, this.ClientRectangle.Height, dc1, 0, 0, 13369376);
             myGraphics.ReleaseHdc(dc1);
             memoryGraphics.ReleaseHdc(dc2);
+            myGraphics.Dispose();
+            memoryGraphics.Dispose();
         }
         private void tbSize_TextChanged(object sender, EventArgs e)
         {
@@ -235,23 +240,24 @@ namespace MerlinCE
             {
                 unsafe
                 {
-                    // fixed pins the font byte array so its address stays valid during both
-                    // registrations. Each font is added to a private collection for drawing and
-                    // also registered with GDI through AddFontMemResourceEx.
-                    fixed (byte* fontdata = MerlinCE.Properties.Resources.calibri)//this is the byte[] array containing the font bytes.
+                    // Each font byte array is pinned and never released, so its address stays
+                    // valid for the private collection, which reads it for as long as it lives.
+                    // Each font is added to a private collection for drawing and also registered
+                    // with GDI through AddFontMemResourceEx.
                     {
+                        byte* fontdata = (byte*)GCHandle.Alloc(MerlinCE.Properties.Resources.calibri, GCHandleType.Pinned).AddrOfPinnedObject();//this is the byte[] array containing the font bytes.
                         uint cFonts = 0;
                         this.Calibripfc.AddMemoryFont((IntPtr)fontdata, MerlinCE.Properties.Resources.calibri.Length);
                         AddFontMemResourceEx((IntPtr)fontdata, (uint)MerlinCE.Properties.Resources.calibri.Length, IntPtr.Zero, ref cFonts);
                     }
-                    fixed (byte* fontdata = MerlinCE.Properties.Resources.FRADMCN)//this is the byte[] array containing the font bytes.
                     {
+                        byte* fontdata = (byte*)GCHandle.Alloc(MerlinCE.Properties.Resources.FRADMCN, GCHandleType.Pinned).AddrOfPinnedObject();//this is the byte[] array containing the font bytes.
                         uint cFonts = 0;
                         AddFontMemResourceEx((IntPtr)fontdata, (uint)MerlinCE.Properties.Resources.FRADMCN.Length, IntPtr.Zero, ref cFonts);
                         this.FranklinGothicDemipfc.AddMemoryFont((IntPtr)fontdata, MerlinCE.Properties.Resources.FRADMCN.Length);
                     }
-                    fixed (byte* fontdata = MerlinCE.Properties.Resources.FRAMDCN) //this is the byte[] array containing the font bytes.
                     {
+                        byte* fontdata = (byte*)GCHandle.Alloc(MerlinCE.Properties.Resources.FRAMDCN, GCHandleType.Pinned).AddrOfPinnedObject();//this is the byte[] array containing the font bytes.
                         uint cFonts = 0;
                         this.FranklinGothicMediumpfc.AddMemoryFont((IntPtr)fontdata, MerlinCE.Properties.Resources.FRAMDCN.Length);
                         AddFontMemResourceEx((IntPtr)fontdata, (uint)MerlinCE.Properties.Resources.FRAMDCN.Length, IntPtr.Zero, ref cFonts);
@@ -375,9 +381,10 @@ namespace MerlinCE
                 string FilePath = null;
 
                 FilePath = @"c:\Merlin\" + tbProd.Text + "-" + tbColr.Text + "-report.html";
-                StreamWriter WriteHTML = new StreamWriter(FilePath, false, System.Text.Encoding.UTF8);
-                WriteHTML.Write(htmlPrintableReport(priceGrid, formulaGrid).ToString());
-                WriteHTML.Close();
+                using (StreamWriter WriteHTML = new StreamWriter(FilePath, false, System.Text.Encoding.UTF8))
+                {
+                    WriteHTML.Write(htmlPrintableReport(priceGrid, formulaGrid).ToString());
+                }
 
                 // Printing is asynchronous. The print dialog appears only after the browser
                 // finishes loading the file written above.
@@ -484,7 +491,7 @@ namespace MerlinCE
         }
         /// <summary>
         /// Exports both grids under the product and colour name, with a different suffix for each.
-        /// Any exception inside is swallowed, so the caller's catch is not reached from here.
+        /// Any exception inside is passed on to the caller's catch, which reports it.
         /// </summary>
         private void ExportFormulaDataToExcel()
         {
@@ -500,6 +507,7 @@ namespace MerlinCE
             }
             catch
             {
+                throw;
             }
         }    
         /// <summary>

@@ -666,9 +666,10 @@ namespace MerlinCE
                 string xtintno = prows2[i]["TintNo"].ToString();
                 string xtintwt = prows2[i]["TintWt"].ToString();
 
-                // This assumes every formula TintNo exists in Tinter. An empty result throws when
-                // prows[0] is read.
+                // A formula TintNo missing from Tinter is left out and marks a missing tinter,
+                // which FormulaShow reports in place of the formula.
                 DataRow[] prows = cQDBDataSet.Tinter.Select("TintNo = '" + xtintno + "'");
+                if (prows.Length == 0) { tintermissing = true; continue; }
                 
                 string xtintcode = prows[0]["TintCode"].ToString();
                 string xdesc1 = prows[0]["Name"].ToString();
@@ -752,8 +753,8 @@ namespace MerlinCE
 
                         // The swapped weight is the recorded weight times the swap factor. For
                         // example 2000 with factor 1.25 gives 2500. Formatting with String.Format
-                        // can give a decimal string, which changes how the sort key below is
-                        // built.
+                        // can give a decimal string, so the sort key below rounds it to a whole
+                        // number.
                         float swt = Single.Parse(xtintwt);
                         swt = swt * swapfactor;
                         xtintwt = String.Format("{0}", swt);
@@ -763,12 +764,11 @@ namespace MerlinCE
                         xdesc1 = prows[0]["Name"].ToString();
                         xdens = prows[0]["Density"].ToString();
                         int n;
-                        if (Int32.TryParse(xtintwt, out n))
+                        if (Int32.TryParse(String.Format("{0:F0}", swt), out n))
                         {
                             // After a swap the key uses ten nines, not nine as in the unswapped
                             // case, so swapped and unswapped keys differ in length and do not sort
-                            // against each other purely by weight. A scaled weight with a decimal
-                            // part fails TryParse and gets the bare key "D".
+                            // against each other purely by weight.
                             xsortseq = "D" + (9999999999 - n).ToString();
                         }
                         else
@@ -871,6 +871,7 @@ namespace MerlinCE
         private string GetTinterCode(string tintno)
         {
             string xtintcode = "";             // No converter
+            if (tintno == "") return xtintcode;     // Empty field: no component
             string mysel = "TintNo = " + tintno;
             DataRow[] prows = cQDBDataSet.Tinter.Select(mysel);
             if (prows.Length > 0)
@@ -892,6 +893,7 @@ namespace MerlinCE
             tintlead = 0;
             tinttype = "";
             tintopacity = "";
+            if (tintno == "") return;           // Empty field: no tinter
 
             string mysel = "TintNo = " + tintno;
             DataRow[] arows = cQDBDataSet.TintProp.Select(mysel);

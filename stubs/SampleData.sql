@@ -57,7 +57,7 @@ INSERT INTO TinterDilution VALUES (2, 14, 'WEIGHT', 10000, 1000, 0, 0, 0);
 -- Regular texture: 150 g per litre of the whole formula.
 INSERT INTO TextureRatios VALUES (1, 'REGULAR', 'TOTAL', 1500000);
 
--- Phthalo blue under 1.1 g in a pack is dispensed as the trace tinter at ten times the weight.
+-- Phthalo blue under 1 g in a pack is dispensed as the trace tinter at ten times the weight.
 INSERT INTO TraceTint VALUES (3, 4, 1000, 10000);
 
 -- Crossing to TC0269, TC0320 blue becomes TC0269 blue at 1.25 times, at 0.5 g per litre or more.
@@ -118,3 +118,23 @@ INSERT INTO Formula VALUES
   (501, 1, 12000), (501, 2, 300), (501, 7, 500),
   (502, 1, 10000), (502, 4, 300), (502, 2, 200),
   (503, 1, 9000), (503, 2, 2500), (503, 5, 1200);
+-- issue 17: a product, TC0800, whose unused converter, flatting, mixer and drier fields are empty, with its yellow
+-- diluted by volume (TC0269 may take its formulas); TC0320 colours with blue just over the trace limit, stored as
+-- blue and as the trace blue; a TC0320 colour holding a tinter that Tinter no longer lists.
+INSERT INTO Product VALUES (800, 'TC0800', 'Satin Enamel', 6000, 7000, 0, 0, 0);
+INSERT INTO ProdProp VALUES (800, 'TC0320', 5, NULL, 6, NULL, NULL, NULL, 'VOLUME', 'N');
+INSERT INTO ProdTintAllow VALUES (800, 1), (800, 2), (800, 5), (800, 6);
+INSERT INTO MixRatios VALUES (800, 'G100', 1000, 0, 0, 0, 0, 0, 10000, 0);
+INSERT INTO TinterDilution VALUES (800, 2, 'VOLUME', 10000, 500, 0, 0, 0);
+INSERT INTO PriceGrp VALUES (800, 1, 1000, 2590, 'TC0800-S/N1'), (800, 1, 4000, 8490, 'TC0800-S/N4');
+INSERT INTO CrossProd VALUES (2, 800);
+INSERT INTO ColrMaster VALUES
+  (510, '9010', 'Wheat', 1), (511, '2020', 'Pale Sky', 1), (512, '2025', 'Sky Haze', 1), (513, '9020', 'Lost Red', 1);
+INSERT INTO ProdColr1 VALUES
+  (510, 800, 510, '2024-06-03', ''), (511, 1, 511, '2024-06-04', ''), (512, 1, 512, '2024-06-04', ''),
+  (513, 1, 513, '2024-06-05', '');
+INSERT INTO Formula VALUES
+  (510, 1, 11000), (510, 2, 800),
+  (511, 1, 9700), (511, 3, 8),
+  (512, 1, 9700), (512, 4, 80),
+  (513, 1, 12000), (513, 999, 300);

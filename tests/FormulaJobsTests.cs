@@ -119,6 +119,17 @@ namespace MerlinCE.Tests
         }
 
         [Fact]
+        public void BlueJustOverTheTraceLimitIsDispensedAsBlueHoweverItIsStored()
+        {
+            foreach (string colr in new[] { "2020", "2025" })  // stored as blue, then as ten times the trace blue
+            {
+                Formulate1 f = Open("TC0320", colr);
+                Assert.DoesNotContain("TC0320-420", Tinters(f));
+                Assert.Equal(1.05, Grams(f, "TC0320-410"), 2);   // over 1 g, under the 1.1 g at which it flipped
+            }
+        }
+
+        [Fact]
         public void TheCustomerPriceListRepricesThePacks()
         {
             Formulate1 f = Open("TC0320", "2010");
@@ -163,6 +174,22 @@ namespace MerlinCE.Tests
             Assert.Equal(1500 * 1.25 / 9000, Grams(f, "TC0269-410") / Grams(f, "TC0269-100"), 3);
             Assert.Equal(100 * 1.1 / 9000, Grams(f, "TC0269-210") / Grams(f, "TC0269-100"), 3);
             Assert.Equal("Not available | No equivalent for TC0320-1072 |  | ", Lines(Open("TC0269", "6020")).Single());
+            Assert.Empty(Work.Messages);
+        }
+
+        [Fact]
+        public void EmptyConverterFlattingMixerAndDrierFieldsAddNoLine()
+        {
+            // TC0800 leaves all but its first converter and flatting empty; its yellow brings converter by volume.
+            Assert.Equal(new[] { "TC0269-900", "TC0269-100", "TC0269-210" }, Tinters(Open("TC0269", "9010")));  // crossed from TC0800
+            Assert.Equal(new[] { "TC0320-900", "TC0320-100", "TC0320-210" }, Tinters(Open("TC0800", "9010")));
+            Assert.Empty(Work.Messages);
+        }
+
+        [Fact]
+        public void ATinterMissingFromTheTintersShowsAFormulaError()
+        {
+            Assert.Equal("Formula error | Tinter not found |  | ", Lines(Open("TC0320", "9020")).Single());
             Assert.Empty(Work.Messages);
         }
 
