@@ -68,7 +68,8 @@ namespace MerlinCE.Tests
                 Assert.True(preview.Visible);
                 // Each picture is decoded once: a switch back shows the same image again.
                 Assert.NotNull(preview.Image);
-                Assert.Same(pictures[type] = pictures[type] ?? preview.Image, preview.Image);
+                pictures[type] = pictures[type] ?? preview.Image;
+                Assert.Same(pictures[type], preview.Image);
                 if (d is DymoLabelsPrint)
                 {
                     Assert.Equal(type == 1, Work.Field<PictureBox>(d, "pbLabelLarge2Preview").Visible);
