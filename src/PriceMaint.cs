@@ -125,7 +125,7 @@ namespace MerlinCE
 		{
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PriceMaint));
-			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
@@ -194,12 +194,12 @@ namespace MerlinCE
 			this.label1.Text = "Base or guide selling price for mixed colour will be calculated as weighted average of component prices entered here. Your updated pricing is stored in the customers database 'CQDBCUSTOM1_1_0_0.sdf'";
 			this.dgTinters.AllowUserToAddRows = false;
 			this.dgTinters.AllowUserToDeleteRows = false;
-			dataGridViewCellStyle.BackColor = System.Drawing.Color.LightSkyBlue;
-			dataGridViewCellStyle.Font = new System.Drawing.Font("Calibri", 9f);
-			dataGridViewCellStyle.ForeColor = System.Drawing.Color.Black;
-			dataGridViewCellStyle.SelectionBackColor = System.Drawing.Color.DodgerBlue;
-			dataGridViewCellStyle.SelectionForeColor = System.Drawing.Color.White;
-			this.dgTinters.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle;
+			dataGridViewCellStyle1.BackColor = System.Drawing.Color.LightSkyBlue;
+			dataGridViewCellStyle1.Font = new System.Drawing.Font("Calibri", 9f);
+			dataGridViewCellStyle1.ForeColor = System.Drawing.Color.Black;
+			dataGridViewCellStyle1.SelectionBackColor = System.Drawing.Color.DodgerBlue;
+			dataGridViewCellStyle1.SelectionForeColor = System.Drawing.Color.White;
+			this.dgTinters.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
 			this.dgTinters.BackgroundColor = System.Drawing.Color.SteelBlue;
 			dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
@@ -672,38 +672,37 @@ namespace MerlinCE
 			this.dgTinters.Rows.Clear();
 			// Rows are sorted by TintCode, so the grid and combo box list tinters in code order
 			// rather than TintNo order.
-			DataRow[] array = this.cQDBDataSet.Tinter.Select("", "TintCode");
-			for (int i = 0; i < array.Length; i++)
+			DataRow[] tinterRows = this.cQDBDataSet.Tinter.Select("", "TintCode");
+			for (int i = 0; i < tinterRows.Length; i++)
 			{
-				string text = array[i]["TintNo"].ToString();
-				string text2 = array[i]["TintCode"].ToString();
-				string text3 = array[i]["Name"].ToString();
-				string s = array[i]["Price4L"].ToString();
-				float num = 0f;
+				string tintNo = tinterRows[i]["TintNo"].ToString();
+				string tintCode = tinterRows[i]["TintCode"].ToString();
+				string tintName = tinterRows[i]["Name"].ToString();
+				string priceText = tinterRows[i]["Price4L"].ToString();
+				float price = 0f;
 				// Prices are held in hundredths of the displayed unit, e.g. a stored 4550 shows as
 				// 45.50; a value that does not parse is shown as 0.00.
-				if (float.TryParse(s, out num))
+				if (float.TryParse(priceText, out price))
 				{
-					num /= 100f;
+					price /= 100f;
 				}
-				string filterExpression = "TintNo = " + text;
-				DataRow[] array2 = this.cQDBDataSet.TintPrice.Select(filterExpression);
+				DataRow[] customRows = this.cQDBDataSet.TintPrice.Select("TintNo = " + tintNo);
 				// A saved custom price replaces the main price only when it is above zero, so a
 				// zero or unparseable custom value falls back to the main database price.
-				if (array2.Length != 0)
+				if (customRows.Length != 0)
 				{
-					string s2 = array2[0]["Price4L"].ToString();
-					float num2 = 0f;
-					if (float.TryParse(s2, out num2) && num2 > 0f)
+					string customPriceText = customRows[0]["Price4L"].ToString();
+					float customPrice = 0f;
+					if (float.TryParse(customPriceText, out customPrice) && customPrice > 0f)
 					{
-						num = num2 / 100f;
+						price = customPrice / 100f;
 					}
 				}
-				s = $"{num:F2}";
-				this.dgTinters.Rows.Add(text, text2, text3, s);
+				priceText = $"{price:F2}";
+				this.dgTinters.Rows.Add(tintNo, tintCode, tintName, priceText);
 				// Combo box items are appended without clearing, so loading the form twice would
 				// list each code twice.
-				this.cbTinterSelect.Items.Add(text2);
+				this.cbTinterSelect.Items.Add(tintCode);
 			}
 		}
 
@@ -714,23 +713,23 @@ namespace MerlinCE
 				// Each font buffer is pinned only inside its fixed block, and both the GDI
 				// registration and the private collection are given the same pinned address and
 				// byte length.
-				fixed (byte* pbFont = MerlinCE.Properties.Resources.calibri)
+				fixed (byte* fontdata = MerlinCE.Properties.Resources.calibri)
 				{
-					uint pcFonts = 0u;
-					this.Calibripfc.AddMemoryFont((IntPtr)pbFont, MerlinCE.Properties.Resources.calibri.Length);
-					PriceMaint.AddFontMemResourceEx((IntPtr)pbFont, (uint)MerlinCE.Properties.Resources.calibri.Length, IntPtr.Zero, ref pcFonts);
+					uint cFonts = 0u;
+					this.Calibripfc.AddMemoryFont((IntPtr)fontdata, MerlinCE.Properties.Resources.calibri.Length);
+					AddFontMemResourceEx((IntPtr)fontdata, (uint)MerlinCE.Properties.Resources.calibri.Length, IntPtr.Zero, ref cFonts);
 				}
-				fixed (byte* pbFont2 = MerlinCE.Properties.Resources.FRADMCN)
+				fixed (byte* fontdata = MerlinCE.Properties.Resources.FRADMCN)
 				{
-					uint pcFonts2 = 0u;
-					PriceMaint.AddFontMemResourceEx((IntPtr)pbFont2, (uint)MerlinCE.Properties.Resources.FRADMCN.Length, IntPtr.Zero, ref pcFonts2);
-					this.FranklinGothicDemipfc.AddMemoryFont((IntPtr)pbFont2, MerlinCE.Properties.Resources.FRADMCN.Length);
+					uint cFonts = 0u;
+					AddFontMemResourceEx((IntPtr)fontdata, (uint)MerlinCE.Properties.Resources.FRADMCN.Length, IntPtr.Zero, ref cFonts);
+					this.FranklinGothicDemipfc.AddMemoryFont((IntPtr)fontdata, MerlinCE.Properties.Resources.FRADMCN.Length);
 				}
-				fixed (byte* pbFont3 = MerlinCE.Properties.Resources.FRAMDCN)
+				fixed (byte* fontdata = MerlinCE.Properties.Resources.FRAMDCN)
 				{
-					uint pcFonts3 = 0u;
-					this.FranklinGothicMediumpfc.AddMemoryFont((IntPtr)pbFont3, MerlinCE.Properties.Resources.FRAMDCN.Length);
-					PriceMaint.AddFontMemResourceEx((IntPtr)pbFont3, (uint)MerlinCE.Properties.Resources.FRAMDCN.Length, IntPtr.Zero, ref pcFonts3);
+					uint cFonts = 0u;
+					this.FranklinGothicMediumpfc.AddMemoryFont((IntPtr)fontdata, MerlinCE.Properties.Resources.FRAMDCN.Length);
+					AddFontMemResourceEx((IntPtr)fontdata, (uint)MerlinCE.Properties.Resources.FRAMDCN.Length, IntPtr.Zero, ref cFonts);
 				}
 			}
 			catch
@@ -774,11 +773,11 @@ namespace MerlinCE
 		/// </summary>
 		private void tbPrice_Leave(object sender, EventArgs e)
 		{
-			float num = 0f;
-			if (float.TryParse(this.tbPrice.Text, out num) && num > 0f && this.dgTinters.SelectedRows.Count > 0)
+			float price = 0f;
+			if (float.TryParse(this.tbPrice.Text, out price) && price > 0f && this.dgTinters.SelectedRows.Count > 0)
 			{
 				int index = this.dgTinters.SelectedRows[0].Index;
-				this.dgTinters.Rows[index].Cells["Price4L"].Value = $"{num:F2}";
+				this.dgTinters.Rows[index].Cells["Price4L"].Value = $"{price:F2}";
 			}
 		}
 
@@ -788,28 +787,27 @@ namespace MerlinCE
 			// record after the first save. The rows saved so far, by this window or another, are read
 			// first; with no rows (a database that could not be opened) nothing is read.
 			if (this.dgTinters.Rows.Count > 0) this.tintPriceTableAdapter.Fill(this.cQDBDataSet.TintPrice);
-			for (int num = 0; num < this.dgTinters.Rows.Count; num++)
+			for (int i = 0; i < this.dgTinters.Rows.Count; i++)
 			{
-				string text = this.dgTinters.Rows[num].Cells["TintNo"].Value.ToString();
-				string text2 = this.dgTinters.Rows[num].Cells["Price4L"].Value.ToString();
-				short result = 0;
-				float result2 = 0f;
-				if (short.TryParse(text, out result) && float.TryParse(text2, out result2))
+				string tintNoText = this.dgTinters.Rows[i].Cells["TintNo"].Value.ToString();
+				string priceText = this.dgTinters.Rows[i].Cells["Price4L"].Value.ToString();
+				short tintNo = 0;
+				float price = 0f;
+				if (short.TryParse(tintNoText, out tintNo) && float.TryParse(priceText, out price))
 				{
 					// Converts the displayed price back to hundredths, e.g. 45.5 becomes 4550.
-					result2 *= 100f;
+					price *= 100f;
 					// Rounded, since float rounding can give a product such as 802.0001.
-					int value = (int)Math.Round(result2);
+					int storedPrice = (int)Math.Round(price);
 					// Existence is checked against the TintPrice rows, read afresh at the start of each save.
-					string filterExpression = "TintNo = '" + text + "'";
-					DataRow[] array = this.cQDBDataSet.TintPrice.Select(filterExpression);
-					if (array.Length != 0)
+					DataRow[] savedRows = this.cQDBDataSet.TintPrice.Select("TintNo = '" + tintNoText + "'");
+					if (savedRows.Length != 0)
 					{
-						this.tintPriceTableAdapter.UpdateTintPrice(result, value, result);
+						this.tintPriceTableAdapter.UpdateTintPrice(tintNo, storedPrice, tintNo);
 					}
 					else
 					{
-						this.tintPriceTableAdapter.AddTintPrice(result, value);
+						this.tintPriceTableAdapter.AddTintPrice(tintNo, storedPrice);
 					}
 				}
 			}
@@ -926,11 +924,11 @@ namespace MerlinCE
 
 		private void SelectRowFromComboBox()
 		{
-			string value = this.cbTinterSelect.Text.ToString();
+			string tintCode = this.cbTinterSelect.Text;
 			int rowIndex = -1;
 			// Matches the typed text exactly and case-sensitively against TintCode; partial or
 			// differently cased input leaves the selection unchanged.
-			DataGridViewRow match = this.dgTinters.Rows.Cast<DataGridViewRow>().Where((DataGridViewRow r) => r.Cells["TintCode"].Value.ToString().Equals(value)).FirstOrDefault();
+			DataGridViewRow match = this.dgTinters.Rows.Cast<DataGridViewRow>().Where(r => r.Cells["TintCode"].Value.ToString().Equals(tintCode)).FirstOrDefault();
 			if (match == null)
 			{
 				return;
