@@ -18,10 +18,7 @@ namespace MerlinCE
         {
             GetFormula();
 
-            string actOwnProdCode = ((Colours1)(base.Owner)).pvprodcode;
-            string actOwnColrCode = ((Colours1)(base.Owner)).pvcolrcode;
-
-            string filter = "Prod = '" + actOwnProdCode + "'";
+            string filter = "Prod = '" + ((Colours1)Owner).pvprodcode + "'";
 
             DataRow[] PRrowid = cQDBDataSet.Product.Select(filter);
 
@@ -56,18 +53,18 @@ namespace MerlinCE
             string t8 = PProwid[0]["MixingManual"].ToString().Substring(0, 1); // Y = manual addition of mix ok
 
             // Ratios are stored multiplied by 10000, so 2500 becomes 0.25.
-            float r1 = (float)(float.Parse(MProwid[0]["Conv1pcnt"].ToString()) / 10000);
-            float r2 = (float)(float.Parse(MProwid[0]["Conv2pcnt"].ToString()) / 10000);
+            float r1 = float.Parse(MProwid[0]["Conv1pcnt"].ToString()) / 10000;
+            float r2 = float.Parse(MProwid[0]["Conv2pcnt"].ToString()) / 10000;
 
-            float r4 = (float)(float.Parse(MProwid[0]["Mixerpcnt"].ToString()) / 10000);
+            float r4 = float.Parse(MProwid[0]["Mixerpcnt"].ToString()) / 10000;
 
-            float r5 = (float)(float.Parse(MProwid[0]["Flat1pcnt"].ToString()) / 10000);
-            float r6 = (float)(float.Parse(MProwid[0]["Flat2pcnt"].ToString()) / 10000);
+            float r5 = float.Parse(MProwid[0]["Flat1pcnt"].ToString()) / 10000;
+            float r6 = float.Parse(MProwid[0]["Flat2pcnt"].ToString()) / 10000;
 
-            float r7 = (float)(float.Parse(MProwid[0]["Drierpcnt"].ToString()) / 10000);
-            float r8 = (float)(float.Parse(MProwid[0]["Basepcnt"].ToString()) / 10000);
+            float r7 = float.Parse(MProwid[0]["Drierpcnt"].ToString()) / 10000;
+            float r8 = float.Parse(MProwid[0]["Basepcnt"].ToString()) / 10000;
 
-            float r9 = (float)(float.Parse(MProwid[0]["FillToBind"].ToString()) / 10000);
+            float r9 = float.Parse(MProwid[0]["FillToBind"].ToString()) / 10000;
 
             // A positive fill-to-bind ratio switches off every fixed percentage ratio. The recipe
             // is then built only by the fill-to-bind path further down.
@@ -278,16 +275,16 @@ namespace MerlinCE
                     {
                         //when the estimated hiding is less than the formula - adjust the estimate of FLATL down !
                         float fillkgstot = ((r9 * allclearwt) - (allflatwt * 100));
-                        float r1006 = tintfill - (r9 * tintbind / 100);
-                        fillkgs2 = fillkgstot / r1006;
+                        float netfill = tintfill - (r9 * tintbind / 100);
+                        fillkgs2 = fillkgstot / netfill;
 
                     }
                     else
                     {
                         //when the estimated hiding is more than the formula - adjust down the estimate of FLATL down and add clear to bind a calculated amt!
                         float fillkgstot = (r9 * (allclearwt + (mixfillpcnt * mixvol * mixkgdens / 100))) - (allflatwt * 100);
-                        float r1008 = tintfill - (r9 * (tintbind - (mixfillpcnt * mixkgdens / flatkgdens)) / 100);
-                        fillkgs2 = fillkgstot / r1008;
+                        float netfill = tintfill - (r9 * (tintbind - (mixfillpcnt * mixkgdens / flatkgdens)) / 100);
+                        fillkgs2 = fillkgstot / netfill;
                         bindkgs = fillkgs2 / flatkgdens;
                         mixkgs = mixvol - bindkgs;
 
@@ -660,8 +657,8 @@ namespace MerlinCE
             {
                 // Size1 is in millilitres. For example, 2500 gives 2.5 L and is shown with three
                 // decimals, while 5000 gives 5 L and is shown with two.
-                float fs = (float)float.Parse(PRrowid[i]["Size1"].ToString()) / 1000;
-                int isize = (int)(int.Parse(PRrowid[i]["Size1"].ToString()) / 1000);
+                float fs = float.Parse(PRrowid[i]["Size1"].ToString()) / 1000;
+                int isize = int.Parse(PRrowid[i]["Size1"].ToString()) / 1000;
                 string format;
 
                 if (isize == fs)
@@ -925,8 +922,8 @@ namespace MerlinCE
 
                 for (int i = 0; i < c; i++)
                 {
-                    float fs = (float)float.Parse(PRrowid[i]["Size1"].ToString()) / 1000;
-                    int isize = (int)(int.Parse(PRrowid[i]["Size1"].ToString()) / 1000);
+                    float fs = float.Parse(PRrowid[i]["Size1"].ToString()) / 1000;
+                    int isize = int.Parse(PRrowid[i]["Size1"].ToString()) / 1000;
                     string format;
 
                     if (isize == fs)
@@ -1196,8 +1193,8 @@ namespace MerlinCE
 
                 for (int i = 0; i < c; i++)
                 {
-                    float fs = (float)float.Parse(PRrowid[i]["Size1"].ToString()) / 1000;
-                    int isize = (int)(int.Parse(PRrowid[i]["Size1"].ToString()) / 1000);
+                    float fs = float.Parse(PRrowid[i]["Size1"].ToString()) / 1000;
+                    int isize = int.Parse(PRrowid[i]["Size1"].ToString()) / 1000;
                     string format;
 
                     if (isize == fs)

@@ -59,7 +59,6 @@ namespace MerlinCE
                 for (int i = 0; i < formrows; i++)
                 {
                     DataRow frow = drow[i];
-                    string Seqn = frow["Sortseq"].ToString();
                     // The stored weight is divided by 10, and then scaled by size over total
                     // volume when a total volume is known. For example, Wt 25 gives 2.5; with
                     // fmlsize 4 and fmltotvol 1 that becomes 10.00. With fmltotvol zero or less
@@ -165,7 +164,7 @@ namespace MerlinCE
             // and pvitem takes whichever value ends up in tbItem. Mono raises this inside
             // Rows.Add, before the new row's values are set: that call is skipped.
             if (priceGrid.CurrentRow == null || priceGrid.CurrentRow.Cells["Item"].Value == null) return;
-            tbItem.Text = priceGrid.CurrentRow.Cells["Item"].Value.ToString(); ;
+            tbItem.Text = priceGrid.CurrentRow.Cells["Item"].Value.ToString();
             if (priceGrid.SelectedRows.Count > 0)
             {
                 tbItem.Text = priceGrid.SelectedRows[0].Cells["Item"].Value.ToString();
@@ -344,7 +343,7 @@ namespace MerlinCE
         /// </summary>
         private void ColourFormulationView()
         {
-            _imagestream = (Stream)_assembly.GetManifestResourceStream("MerlinCE.formulationprint_background.png");
+            _imagestream = _assembly.GetManifestResourceStream("MerlinCE.formulationprint_background.png");
             this.BackgroundImage = new Bitmap(_imagestream);
 
             butClose.Visible = false;
@@ -514,7 +513,7 @@ namespace MerlinCE
         /// The numeric settings are passed straight through to the Export2Excel configuration
         /// types. Headers share the part font name and size.
         /// </summary>
-        public static void SetupExcelExport(DataGridView stockView, string fileName, string type)
+        public static void SetupExcelExport(DataGridView gridView, string fileName, string type)
         {
             var partConfig = new PartConfiguration("Calibri", 9, 37);
             var headerConfig = new HeaderConfiguration(partConfig.FontName, partConfig.FontSize, 15);
@@ -526,8 +525,7 @@ namespace MerlinCE
             };
 
             var excelConfiguration = new ExcelConfiguration(30, type, partConfigurations);
-            string fileName2Export = fileName;
-            Export2Excel.ExportToExcel(stockView, fileName2Export, excelConfiguration);
+            Export2Excel.ExportToExcel(gridView, fileName, excelConfiguration);
         }
         private void butExportExcel_Click(object sender, EventArgs e)
         {
@@ -541,7 +539,7 @@ namespace MerlinCE
                 KillExcel();
             }
         }
-        private void SetDataGridViewersAppearance(System.Windows.Forms.DataGridView dgvr, int x, int y)
+        private void SetDataGridViewersAppearance(System.Windows.Forms.DataGridView dgvr, int width, int height)
         {
             dgvr.AlternatingRowsDefaultCellStyle.BackColor = Color.LightSteelBlue;
             dgvr.AlternatingRowsDefaultCellStyle.Font = new Font("Calibri", 9F);
@@ -583,7 +581,7 @@ namespace MerlinCE
             dgvr.RowsDefaultCellStyle.SelectionBackColor = System.Drawing.Color.DodgerBlue;
             dgvr.RowsDefaultCellStyle.SelectionForeColor = System.Drawing.Color.White;
 
-            dgvr.Size = new System.Drawing.Size(x, y);
+            dgvr.Size = new System.Drawing.Size(width, height);
         }
         /// <summary>
         /// Ends every process named "excel", not only the ones this export started.

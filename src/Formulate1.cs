@@ -176,7 +176,7 @@ namespace MerlinCE
             traceTintTableAdapter.Fill(cQDBDataSet.TraceTint);
             crossTintTableAdapter.Fill(cQDBDataSet.CrossTint);
 
-            BackColor = ((Form)Owner).BackColor;
+            BackColor = Owner.BackColor;
             dbstring = ((Colours1)Owner).dbstring;
             dbcustom = ((Colours1)Owner).dbcustom;
             dbppg = ((Colours1)Owner).dbppg;
@@ -353,11 +353,11 @@ namespace MerlinCE
             // Deal with traceing formula
             
             mysel = "ProdNo = " + pvprodno;
-            DataRow[] xxx = cQDBDataSet.ProdProp.Select(mysel);
+            DataRow[] pprows = cQDBDataSet.ProdProp.Select(mysel);
             string mySystem;
-            if (xxx.Length > 0)
+            if (pprows.Length > 0)
             {
-                mySystem = xxx[0]["TintSystem"].ToString();
+                mySystem = pprows[0]["TintSystem"].ToString();
                 // Only the TC0320 and 777HS tint systems enable tracing, and it defaults to Yes
                 // for them.
                 if (mySystem == "TC0320" || mySystem == "777HS")
@@ -418,7 +418,7 @@ namespace MerlinCE
                 return;
             }
 
-            string minbasis = arows[0]["MixingBasis"].ToString();
+            string mixbasis = arows[0]["MixingBasis"].ToString();
             int basepcnt = 0;
 
             int n;
@@ -428,7 +428,7 @@ namespace MerlinCE
             }
   
             float xw;
-            xw = CalcOneMixer(wt, dens, basepcnt, arows[0]["Conv1pcnt"].ToString(),brows[0]["Converting1"].ToString(),minbasis);
+            xw = CalcOneMixer(wt, dens, basepcnt, arows[0]["Conv1pcnt"].ToString(),brows[0]["Converting1"].ToString(),mixbasis);
             if (xw == -1)
             {
                 txclear1ok = false;         // Not validated for this tinter
@@ -438,7 +438,7 @@ namespace MerlinCE
                 txclear1wt = txclear1wt + xw;
             }
 
-            xw = CalcOneMixer(wt, dens, basepcnt, arows[0]["Conv2pcnt"].ToString(), brows[0]["Converting2"].ToString(),minbasis);
+            xw = CalcOneMixer(wt, dens, basepcnt, arows[0]["Conv2pcnt"].ToString(), brows[0]["Converting2"].ToString(),mixbasis);
             if (xw == -1)
             {
                 txclear2ok = false;
@@ -448,7 +448,7 @@ namespace MerlinCE
                 txclear2wt = txclear2wt + xw;
             }
 
-            xw = CalcOneMixer(wt, dens, basepcnt, arows[0]["Mixerpcnt"].ToString(), brows[0]["Mixing1"].ToString(), minbasis);
+            xw = CalcOneMixer(wt, dens, basepcnt, arows[0]["Mixerpcnt"].ToString(), brows[0]["Mixing1"].ToString(), mixbasis);
             if (xw == -1)
             {
                 txmixok = false;
@@ -458,7 +458,7 @@ namespace MerlinCE
                 txmixwt = txmixwt + xw;
             }
 
-            xw = CalcOneMixer(wt, dens, basepcnt, arows[0]["Drierpcnt"].ToString(), brows[0]["Drier1"].ToString(), minbasis);
+            xw = CalcOneMixer(wt, dens, basepcnt, arows[0]["Drierpcnt"].ToString(), brows[0]["Drier1"].ToString(), mixbasis);
             if (xw == -1)
             {
                 txdrierok = false;
@@ -792,7 +792,7 @@ namespace MerlinCE
 
                 if (xtintcode != null)
                 {
-                    string mysel1 = "ProdNo = " + prod_no + " AND TintNo = " + xtintno.ToString();
+                    string mysel1 = "ProdNo = " + prod_no + " AND TintNo = " + xtintno;
                     DataRow[] arows = cQDBDataSet.ProdTintAllow.Select(mysel1);
                     // Every kept component must be allowed for the ordered product in
                     // ProdTintAllow. The first one that is not allowed stops the build and leaves

@@ -830,7 +830,7 @@ namespace MerlinCE
 		{
 		}
 
-		private void SetDataGridViewersAppearance(DataGridView dgvr, int x, int y)
+		private void SetDataGridViewersAppearance(DataGridView dgvr, int width, int height)
 		{
 			dgvr.AlternatingRowsDefaultCellStyle.BackColor = Color.LightSteelBlue;
 			dgvr.AlternatingRowsDefaultCellStyle.Font = new Font("Calibri", 9f);
@@ -868,7 +868,7 @@ namespace MerlinCE
 			dgvr.RowsDefaultCellStyle.ForeColor = Color.Black;
 			dgvr.RowsDefaultCellStyle.SelectionBackColor = Color.DodgerBlue;
 			dgvr.RowsDefaultCellStyle.SelectionForeColor = Color.White;
-			dgvr.Size = new Size(x, y);
+			dgvr.Size = new Size(width, height);
 		}
 
 		private void butClose_Click(object sender, EventArgs e)
