@@ -7,7 +7,6 @@ using System.IO;
 using ComponentFactory.Krypton.Toolkit;
 using System.Reflection;
 using System.Threading;
-using Framework = DYMO.Label.Framework;
 
 namespace MerlinCE
 {
@@ -81,7 +80,6 @@ namespace MerlinCE
             InitializeComponent();
         }
 
-        [STAThread]
         private void SetupLabelObject()
         {
             ObjectDataEdit.Clear();
@@ -116,9 +114,8 @@ namespace MerlinCE
         private void SetupTraySelection()
         {
             TrayCmb.Enabled = false;
-            string str = this.cbLabelWriterPrinter.Text;
-            ILabelWriterPrinter labelPart = Framework.Framework.GetPrinters()[str] as ILabelWriterPrinter;
-            TrayCmb.Enabled = (labelPart != null && labelPart.IsTwinTurbo);
+            ILabelWriterPrinter printer = Framework.GetPrinters()[this.cbLabelWriterPrinter.Text] as ILabelWriterPrinter;
+            TrayCmb.Enabled = (printer != null && printer.IsTwinTurbo);
         }
 
         /// <summary>
@@ -128,7 +125,7 @@ namespace MerlinCE
         private void SetupLabelWriterSelection()
         {
             cbLabelWriterPrinter.Items.Clear();
-            foreach (IPrinter printer in Framework.Framework.GetPrinters())
+            foreach (IPrinter printer in Framework.GetPrinters())
             {
                 cbLabelWriterPrinter.Items.Add(printer.Name);
             }
@@ -335,7 +332,7 @@ namespace MerlinCE
                     lblLabel1TemplateLocation.Text = "C:\\Merlin\\LABEL_TEMPLATES\\NZ_FORMULA_SMALL_99012.label";
                     lblDymoCode.Text = "Address Label 99012";
                     lblLabelSize.Text = "89mm Wide x 36mm High";
-                    _label = Framework.Framework.Open(lblLabel1TemplateLocation.Text);
+                    _label = Framework.Open(lblLabel1TemplateLocation.Text);
                 }
             }
             catch (Exception err)
@@ -976,7 +973,7 @@ namespace MerlinCE
         {
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                _label = Framework.Framework.Open(openFileDialog1.FileName);
+                _label = Framework.Open(openFileDialog1.FileName);
                 FileNameEdit.Text = openFileDialog1.FileName;
                 SetupLabelObject();
                 UpdateControls();
@@ -1011,7 +1008,7 @@ namespace MerlinCE
         /// </summary>
         private void PrintLabelBtn_Click(object sender, EventArgs e)
         {
-            IPrinter printer = Framework.Framework.GetPrinters()[cbLabelWriterPrinter.Text];
+            IPrinter printer = Framework.GetPrinters()[cbLabelWriterPrinter.Text];
             if (printer is ILabelWriterPrinter)
             {
                 ILabelWriterPrintParams Params = null;
@@ -1099,7 +1096,7 @@ namespace MerlinCE
                 SetupLabelTemplateFileName();
                 UpdateControls();
                 SetLabelObjectDataFields();
-                IPrinter printer = Framework.Framework.GetPrinters()[cbLabelWriterPrinter.Text];
+                IPrinter printer = Framework.GetPrinters()[cbLabelWriterPrinter.Text];
 
                 // A printer with this exact name is refused. The selection then moves to another
                 // entry in the list (the second, or the first when the tape is not first).
@@ -1239,8 +1236,8 @@ namespace MerlinCE
             }
             shadename = ((Formulate1)Owner).tbColrName.Text;
             glosslevel = ((Formulate1)Owner).cbGloss.Text;
-            string tintLevel = ((Formulate1)Owner).cbGloss.Text;
-            if (tintLevel == "As formulated") tintLevel = null;
+            string lookupGloss = ((Formulate1)Owner).cbGloss.Text;
+            if (lookupGloss == "As formulated") lookupGloss = null;
             // The size always gets an "L" suffix. For example, "20.0" becomes "20.0L".
             prodsize = ((Formulate1)Owner).tbSize.Text + "L";
         }
@@ -1686,16 +1683,16 @@ namespace MerlinCE
             if (cbSelectLabelType.Text == "Small Label (99012)")
             {
                 lblLabel1TemplateLocation.Text = smalllabel1_filename;
-                _label = Framework.Framework.Open(smalllabel1_filename);
+                _label = Framework.Open(smalllabel1_filename);
             }
             else if (cbSelectLabelType.Text == "Large Label (30256)")
             {
                 lblLabel1TemplateLocation.Text = largelabel1_filename;
-                _label = Framework.Framework.Open(largelabel1_filename);
+                _label = Framework.Open(largelabel1_filename);
             }
             else
             {
-                _label = Framework.Framework.Open(smalllabel1_filename);
+                _label = Framework.Open(smalllabel1_filename);
             }
         }
 

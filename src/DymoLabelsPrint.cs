@@ -1701,10 +1701,9 @@ namespace MerlinCE
             // Enable the tray selection only when the selected printer
             // has two trays.
             TrayCmb.Enabled = false;
-            string sPrinter = cbLabelWriterPrinter.Text;
             // The indexer is given the combo text. A printer that is not a LabelWriter gives null
             // here, and the tray stays disabled.
-            ILabelWriterPrinter printer = Framework.GetPrinters()[sPrinter] as ILabelWriterPrinter;
+            ILabelWriterPrinter printer = Framework.GetPrinters()[cbLabelWriterPrinter.Text] as ILabelWriterPrinter;
             TrayCmb.Enabled = printer != null && printer.IsTwinTurbo;
         }
 
@@ -2209,7 +2208,7 @@ namespace MerlinCE
                             SetPrintQuality();
                             // The spinner limits the value to 1 through 1000, so the Int16
                             // conversion cannot overflow.
-                            printParams.Copies = (int)Convert.ToInt16(nudNumberOfLabels.Value);
+                            printParams.Copies = Convert.ToInt16(nudNumberOfLabels.Value);
                             // printquality holds the numeric text "0", "1" or "2". Enum.Parse
                             // accepts digit strings as underlying values, so the order of the
                             // combo items must stay in step with the enum values.
@@ -2221,7 +2220,7 @@ namespace MerlinCE
                         {   // Single Tray only for print
                             ILabelWriterPrintParams printParams2 = null;
                             printParams2 = new LabelWriterPrintParams();
-                            printParams2.Copies = (int)Convert.ToInt16(nudNumberOfLabels.Value);
+                            printParams2.Copies = Convert.ToInt16(nudNumberOfLabels.Value);
                             SetPrintQuality();
                             printParams2.PrintQuality = (LabelWriterPrintQuality)Enum.Parse(typeof(LabelWriterPrintQuality), printquality);
                             _firstlabel.Print(printer, printParams2);
