@@ -166,7 +166,7 @@ namespace MerlinCE
             string hUnitNo = drgen["tdg_unno"].ToString();
             string strdiamonds = drgen["gps_diamonds"].ToString();
             //Get the GHS Diamonds
-            DataTable glossops = DRAREBEXLabelInfo.GetDiamondsReportLabels(strdiamonds, hUnitNo);
+            DataTable diamonds = DRAREBEXLabelInfo.GetDiamondsReportLabels(strdiamonds, hUnitNo);
 
 
             ReportParameter hDiam0 = new ReportParameter();
@@ -180,29 +180,29 @@ namespace MerlinCE
             // five rows or this line throws. The ?? "" never applies, because ToString on a
             // DataRow cell does not return null; a DBNull cell becomes an empty string instead.
             hDiam0.Name = "Diamond0";
-            hDiam0.Values.Add(glossops.Rows[0]["filepath"].ToString() ?? "");
+            hDiam0.Values.Add(diamonds.Rows[0]["filepath"].ToString() ?? "");
             // The diamond parameters are set only on the JL2 and JL6 viewers. The JL4 and JL12
             // templates never receive Diamond0 to Diamond5 from this form.
             this.reportViewerJL2LabelPreview.LocalReport.SetParameters(hDiam0);
             this.reportViewerJL6LabelPreview.LocalReport.SetParameters(hDiam0);
 
             hDiam1.Name = "Diamond1";
-            hDiam1.Values.Add(glossops.Rows[1]["filepath"].ToString() ?? "");
+            hDiam1.Values.Add(diamonds.Rows[1]["filepath"].ToString() ?? "");
             this.reportViewerJL2LabelPreview.LocalReport.SetParameters(hDiam1);
             this.reportViewerJL6LabelPreview.LocalReport.SetParameters(hDiam1);
 
             hDiam2.Name = "Diamond2";
-            hDiam2.Values.Add(glossops.Rows[2]["filepath"].ToString() ?? "");
+            hDiam2.Values.Add(diamonds.Rows[2]["filepath"].ToString() ?? "");
             this.reportViewerJL2LabelPreview.LocalReport.SetParameters(hDiam2);
             this.reportViewerJL6LabelPreview.LocalReport.SetParameters(hDiam2);
 
             hDiam3.Name = "Diamond3";
-            hDiam3.Values.Add(glossops.Rows[3]["filepath"].ToString() ?? "");
+            hDiam3.Values.Add(diamonds.Rows[3]["filepath"].ToString() ?? "");
             this.reportViewerJL2LabelPreview.LocalReport.SetParameters(hDiam3);
             this.reportViewerJL6LabelPreview.LocalReport.SetParameters(hDiam3);
 
             hDiam4.Name = "Diamond4";
-            hDiam4.Values.Add(glossops.Rows[4]["filepath"].ToString() ?? "");
+            hDiam4.Values.Add(diamonds.Rows[4]["filepath"].ToString() ?? "");
             this.reportViewerJL2LabelPreview.LocalReport.SetParameters(hDiam4);
             this.reportViewerJL6LabelPreview.LocalReport.SetParameters(hDiam4);
 
@@ -501,7 +501,7 @@ namespace MerlinCE
             string hUnitNo = drgen["tdg_unno"].ToString();
             string strdiamonds = drgen["gps_diamonds"].ToString();
             //Get the GHS Diamonds
-            DataTable glossops = DRAREBEXLabelInfo.GetDiamondsReportLabels(strdiamonds, hUnitNo);
+            DataTable diamonds = DRAREBEXLabelInfo.GetDiamondsReportLabels(strdiamonds, hUnitNo);
 
 
             ReportParameter hDiam0 = new ReportParameter();
@@ -512,27 +512,27 @@ namespace MerlinCE
             ReportParameter hDiam5 = new ReportParameter();
 
             hDiam0.Name = "Diamond0";
-            hDiam0.Values.Add(glossops.Rows[0]["filepath"].ToString() ?? "");
+            hDiam0.Values.Add(diamonds.Rows[0]["filepath"].ToString() ?? "");
             this.reportViewerJL2LabelPreview.LocalReport.SetParameters(hDiam0);
             this.reportViewerJL6LabelPreview.LocalReport.SetParameters(hDiam0);
 
             hDiam1.Name = "Diamond1";
-            hDiam1.Values.Add(glossops.Rows[1]["filepath"].ToString() ?? "");
+            hDiam1.Values.Add(diamonds.Rows[1]["filepath"].ToString() ?? "");
             this.reportViewerJL2LabelPreview.LocalReport.SetParameters(hDiam1);
             this.reportViewerJL6LabelPreview.LocalReport.SetParameters(hDiam1);
 
             hDiam2.Name = "Diamond2";
-            hDiam2.Values.Add(glossops.Rows[2]["filepath"].ToString() ?? "");
+            hDiam2.Values.Add(diamonds.Rows[2]["filepath"].ToString() ?? "");
             this.reportViewerJL2LabelPreview.LocalReport.SetParameters(hDiam2);
             this.reportViewerJL6LabelPreview.LocalReport.SetParameters(hDiam2);
 
             hDiam3.Name = "Diamond3";
-            hDiam3.Values.Add(glossops.Rows[3]["filepath"].ToString() ?? "");
+            hDiam3.Values.Add(diamonds.Rows[3]["filepath"].ToString() ?? "");
             this.reportViewerJL2LabelPreview.LocalReport.SetParameters(hDiam3);
             this.reportViewerJL6LabelPreview.LocalReport.SetParameters(hDiam3);
 
             hDiam4.Name = "Diamond4";
-            hDiam4.Values.Add(glossops.Rows[4]["filepath"].ToString() ?? "");
+            hDiam4.Values.Add(diamonds.Rows[4]["filepath"].ToString() ?? "");
             this.reportViewerJL2LabelPreview.LocalReport.SetParameters(hDiam4);
             this.reportViewerJL6LabelPreview.LocalReport.SetParameters(hDiam4);
 
