@@ -73,7 +73,7 @@ namespace DYMO.Label.Framework
         {
             string names = System.Environment.GetEnvironmentVariable("DYMO_PRINTERS") ?? "";
             return new Printers(names.Split(';').Select(n => n.Trim()).Where(n => n != "")
-                .Select(n => (IPrinter)new LabelWriterPrinter(n)));
+                .Select(n => new LabelWriterPrinter(n)));
         }
 
         public static ILabel Open(string fileName)

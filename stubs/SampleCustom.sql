@@ -3,7 +3,7 @@
 INSERT INTO TintPrice VALUES (1, 4500), (2, 6100), (3, 9200), (4, 4900), (5, 3300), (6, 3600), (7, 4000),
   (11, 4900), (12, 6500), (13, 9900), (14, 11800), (15, 3400), (16, 3800);
 
--- issue 8: a customer price for tinter 801 and a zero one for 802 (shown at the standard price); 800 has none.
+-- A customer price for tinter 801 and a zero one for 802 (shown at the standard price); 800 has none.
 INSERT INTO TintPrice VALUES (801, 5725), (802, 0);
--- issue 5: the coarse texture tinter (every tinter a formula can hold needs a customer price: a missing one throws).
+-- The coarse texture tinter (every tinter a formula can hold needs a customer price: a missing one throws).
 INSERT INTO TintPrice VALUES (500, 4300);

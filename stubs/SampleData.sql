@@ -84,10 +84,10 @@ INSERT INTO Formula VALUES
   (103, 1, 13000), (103, 3, 4),
   (201, 11, 3000), (201, 14, 9000), (201, 12, 500);
 
--- issue 8: tinters for price maintenance: 800 has no customer price, 801 has one, 802 has a zero one (see SampleCustom).
+-- Tinters for price maintenance: 800 has no customer price, 801 has one, 802 has a zero one (see SampleCustom).
 INSERT INTO Tinter VALUES (800, 'TC0320-800', 'Oxide Red', 15000, 5550), (801, 'TC0320-801', 'Oxide Black', 15500, 6000),
   (802, 'TC0320-802', 'Oxide Brown', 15200, 5800);
--- issue 6: a third product, TC0600, whose item has an item record and directions but no DRAREBEX generic record.
+-- A third product, TC0600, whose item has an item record and directions but no DRAREBEX generic record.
 INSERT INTO Product VALUES (600, 'TC0600', 'Pool and Deck Paint', 6500, 7500, 0, 0, 0);
 INSERT INTO ProdProp VALUES (600, 'TC0320', 5, 0, 6, 0, 0, 0, 'VOLUME', 'N');
 INSERT INTO ProdTintAllow VALUES (600, 1), (600, 2), (600, 3), (600, 5), (600, 6);
@@ -97,11 +97,11 @@ INSERT INTO PriceGrp VALUES
   (600, 2, 1000, 2990, 'TC0600-W/N1'), (600, 2, 4000, 9590, 'TC0600-W/N4');
 INSERT INTO ProdColr1 VALUES (600, 600, 2, '2024-02-12', '');
 INSERT INTO Formula VALUES (600, 1, 9000), (600, 3, 1500);
--- issue 7: a TC0269 colour with a little lead chrome yellow: its lead class (LOW-LEAD) has no generic record.
+-- A TC0269 colour with a little lead chrome yellow: its lead class (LOW-LEAD) has no generic record.
 INSERT INTO ColrMaster VALUES (700, '4710', 'Primrose', 1);
 INSERT INTO ProdColr1 VALUES (701, 2, 700, '2023-04-12', '');
 INSERT INTO Formula VALUES (701, 11, 9000), (701, 14, 1000);
--- issue 5: a coarse texture for TC0320; yellow crossed to TC0269 at 1.1 times from 2 g per litre; colours with
+-- A coarse texture for TC0320; yellow crossed to TC0269 at 1.1 times from 2 g per litre; colours with
 -- yellow under that limit beside blue (crossed to TC0269), a texture tinter, a reduced trace tinter, a manual formula.
 INSERT INTO Tinter VALUES (500, 'TC0320-1084', 'Texture Coarse', 17000, 4400);
 INSERT INTO TintProp VALUES (500, 1.70, 10, 85, 0, 'TEXTURE-COARSE', 'LOW');
@@ -118,7 +118,7 @@ INSERT INTO Formula VALUES
   (501, 1, 12000), (501, 2, 300), (501, 7, 500),
   (502, 1, 10000), (502, 4, 300), (502, 2, 200),
   (503, 1, 9000), (503, 2, 2500), (503, 5, 1200);
--- issue 17: a product, TC0800, whose unused converter, flatting, mixer and drier fields are empty, with its yellow
+-- A product, TC0800, whose unused converter, flatting, mixer and drier fields are empty, with its yellow
 -- diluted by volume (TC0269 may take its formulas); TC0320 colours with blue just over the trace limit, stored as
 -- blue and as the trace blue; a TC0320 colour holding a tinter that Tinter no longer lists.
 INSERT INTO Product VALUES (800, 'TC0800', 'Satin Enamel', 6000, 7000, 0, 0, 0);

@@ -30,7 +30,7 @@ INSERT INTO ProdDirections VALUES
   ('0262', 'Two-pack etch primer',
    'Mix 4 parts base with 1 part hardener. Spray onto clean, bare metal. Overcoat within 24 hours.');
 
--- issue 6: TC0600's item and directions; it has no GenericItem row.
+-- TC0600's item and directions; it has no GenericItem row.
 INSERT INTO ItemMaster VALUES
   ('TC0600-W/N1', 'Pool and Deck Paint White 1L', 1095), ('TC0600-W/N4', 'Pool and Deck Paint White 4L', 1095);
 INSERT INTO ProdDirections VALUES ('TC0600', 'Chlorinated rubber pool paint',

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace MerlinCE.Tests
 {
-    /// <summary>The jobs of the formula window (issue 5), opened from the main window on the sample data.</summary>
+    /// <summary>The jobs of the formula window, opened from the main window on the sample data.</summary>
     public class FormulaJobsTests
     {
         readonly Colours1 main;
